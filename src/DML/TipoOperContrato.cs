@@ -1,0 +1,13 @@
+namespace TELVOVIO.CalcOper.DML
+{
+    /// <summary>
+    /// Implicit values 0 to 3 in declared order.
+    /// </summary>
+    public enum TipoOperContrato
+    {
+        NaoDefinido,
+        Inclusao,
+        Alteracao,
+        Exclusao
+    }
+}
