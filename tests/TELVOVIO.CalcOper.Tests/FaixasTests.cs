@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using TELVOVIO.CalcOper.DML;
 using Xunit;
 
@@ -6,6 +9,67 @@ namespace TELVOVIO.CalcOper.Tests
     public class FaixasTests
     {
         [Fact]
-        public void Placeholder() { Assert.True(true); }
+        public void FaixaParcelas_TextoIdaEVolta_ELocalizaParcela()
+        {
+            FaixaParcelas faixas = FaixaParcelas.ConverterFaixaParcelas("12;;24-36;x");
+
+            Assert.Equal(3, faixas.Count);
+            Assert.Equal(12, faixas[0].Final);
+            Assert.Equal(0, faixas[2].Inicial);
+            Assert.Equal(1, faixas.RetornarIndiceParcela(30));
+            Assert.Equal(-1, faixas.RetornarIndiceParcela(20));
+            Assert.Equal("12;24-36;0;", FaixaParcelas.ConverterFaixaParcelas(faixas));
+        }
+
+        [Fact]
+        public void FaixaTaxas_TextoIdaEVolta_NaCulturaCorrente()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            FaixaTaxas faixas = FaixaTaxas.ConverterFaixaTaxas("1.5-2.5;3");
+
+            Assert.Equal(2.5, faixas[0].Final);
+            Assert.Equal(3, faixas[1].Final);
+            Assert.Equal(0, faixas.RetornarIndiceTaxa(2));
+            Assert.Equal("1.5-2.5;3;", FaixaTaxas.ConverterFaixaTaxas(faixas));
+        }
+
+        [Fact]
+        public void FaixaTaxas_DetectaSobreposicao()
+        {
+            Assert.True(FaixaTaxas.ConverterFaixaTaxas("1-3;2-5").VerificarExistenciaTaxaDuplicada());
+            Assert.False(FaixaTaxas.ConverterFaixaTaxas("1-2;3-5").VerificarExistenciaTaxaDuplicada());
+        }
+
+        [Fact]
+        public void FaixasCarencia_TextoEPeriodos()
+        {
+            FaixasCarencia faixas = FaixasCarencia.ConverterFaixasCarencia("1-3;5");
+
+            Assert.Equal(new List<int> { 1, 2, 3, 5 }, faixas.ListaPeridoCarencia());
+            Assert.Equal("1-3;5;", FaixasCarencia.ConverterFaixasCarencia(faixas));
+        }
+
+        [Fact]
+        public void OperacoesOriginais_ConverteLocalizaESoma()
+        {
+            OperacoesOriginaisRenegociacao operacoes = OperacoesOriginaisRenegociacao.Converter(
+                new List<Dictionary<string, string>>
+                {
+                    new Dictionary<string, string> { { "NumeroOperacao", "A1" }, { "QuantidadeParcelas", "12" } },
+                    new Dictionary<string, string> { { "NumeroOperacao", "B2" } }
+                });
+            operacoes[0].ValorIocComplementar365 = 10.5;
+            operacoes[1].ValorIocComplementar365 = 2;
+            operacoes[1].Parcelas.Add(new ParcelaOriginalRenegociacao { NumeroParcela = 1, ValorPrincipal = 100 });
+            operacoes[1].Parcelas.Add(new ParcelaOriginalRenegociacao { NumeroParcela = 2, ValorPrincipal = 50 });
+
+            Assert.Equal(0, operacoes[1].QuantidadeParcelas);
+            Assert.Equal(12, operacoes.MaxQuantidadeParcelas());
+            Assert.Equal(1, operacoes.Localizar("B2"));
+            Assert.Equal(-1, operacoes.Localizar("C3"));
+            Assert.Equal(12.5, operacoes.SomarIocComplementar365());
+            Assert.Equal(150, operacoes.SomarValorPrincipalParcelas());
+            Assert.Equal(1, operacoes[1].Parcelas.Localizar(2));
+        }
     }
 }
