@@ -4,13 +4,7 @@ using TELVOVIO.Modulos.DML;
 using TELVOVIO.CalcOper.DML;
 using TELVOVIO.CalcOper.DAL;
 using TELVOVIO.Calc;
-using TELVOVIO.CalcOper.Integracao;
-using TELVOVIO.Modulos.DAL;
-using TELVOVIO.Modulos.IDAL;
-using TELVOVIO.Modulos.Integracao;
 using TELVOVIO.Util;
-using TELVOVIO.Clientes.DAL;
-using TELVOVIO.Clientes.IDAL;
 using static TELVOVIO.Modulos.DML.JDEnum;
 
 

@@ -1,4 +1,3 @@
-using TELVOVIO.Util;
 using TELVOVIO.CalcOper.DAL;
 using TELVOVIO.CalcOper.DML;
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using TELVOVIO.Util;
 
 namespace TELVOVIO.Calc
 {
@@ -7,6 +9,93 @@ namespace TELVOVIO.Calc
     /// </summary>
     public static class Datas
     {
+        #region Vencimentos
+
+        /// <summary>
+        /// Gera os pQtdParc vencimentos a partir do primeiro (pDt1Vcto; sem ele, ou não posterior
+        /// à data-base, a data-base mais um período), um a cada PerPeriod períodos de TpPer
+        /// (meses, ou dias no Diario), mantendo o dia do primeiro vencimento. Vencimentos em
+        /// meses de MesesPular passam para o período seguinte. Com DUDC = Du, um vencimento
+        /// em dia não útil vai para o próximo dia útil e os períodos diários contam dias úteis.
+        /// pDt1Vcto volta com o primeiro vencimento gerado.
+        /// </summary>
+        public static void L_ClcVctos(DateTime pDtBase, RegParamVcto pParamVcto, int pQtdParc, ref DateTime pDt1Vcto, out DateTime[] pVtDtVcto)
+        {
+            pVtDtVcto = new DateTime[Math.Max(pQtdParc, 0)];
+            bool diasUteis = pParamVcto.DUDC == RegParamVcto.ClDUDC.Du;
+            int perPeriod = Math.Max(pParamVcto.PerPeriod, 1);
+
+            List<int> mesesPular = new List<int>();
+            foreach (string mes in (pParamVcto.MesesPular ?? "").Split(';', ','))
+            {
+                int numero;
+                if (int.TryParse(mes.Trim(), out numero) && numero >= 1 && numero <= 12)
+                    mesesPular.Add(numero);
+            }
+            if (mesesPular.Count >= 12)
+                mesesPular.Clear();
+
+            DateTime primeiro = pDt1Vcto;
+            if (primeiro == DateTime.MinValue || primeiro <= pDtBase)
+                primeiro = SomarPeriodos(pDtBase, pParamVcto.TpPer, perPeriod, diasUteis);
+
+            int gerados = 0;
+            for (int periodo = 0; gerados < pVtDtVcto.Length; periodo++)
+            {
+                DateTime vcto = SomarPeriodos(primeiro, pParamVcto.TpPer, periodo * perPeriod, diasUteis);
+                if (mesesPular.Contains(vcto.Month))
+                    continue;
+                if (diasUteis)
+                    vcto = DiaUtil.L_PUC(vcto);
+                pVtDtVcto[gerados] = vcto;
+                gerados++;
+            }
+
+            if (pVtDtVcto.Length > 0)
+                pDt1Vcto = pVtDtVcto[0];
+        }
+
+        /// <summary>Soma pQtd unidades do período (meses, ou dias no Diario) à data.</summary>
+        private static DateTime SomarPeriodos(DateTime pData, RegParamVcto.ClPeriodo pPeriodo, int pQtd, bool pDiasUteis)
+        {
+            switch (pPeriodo)
+            {
+                case RegParamVcto.ClPeriodo.Diario:
+                    return pDiasUteis ? DiaUtil.L_SomaDUC(pData, pQtd) : pData.AddDays(pQtd);
+                case RegParamVcto.ClPeriodo.PerBimestre:
+                    return pData.AddMonths(2 * pQtd);
+                case RegParamVcto.ClPeriodo.PerTrimestre:
+                    return pData.AddMonths(3 * pQtd);
+                case RegParamVcto.ClPeriodo.PerSemestre:
+                    return pData.AddMonths(6 * pQtd);
+                case RegParamVcto.ClPeriodo.PerAno:
+                    return pData.AddMonths(12 * pQtd);
+                default:
+                    return pData.AddMonths(pQtd);
+            }
+        }
+
+        /// <summary>
+        /// Carência: dias da data-base ao primeiro vencimento (úteis, com pDiasUteis). Com
+        /// pAniversario, só os dias além do primeiro mês (aniversário da data-base).
+        /// </summary>
+        public static int L_ClcCarencia(DateTime pDtBase, DateTime pDt1Vcto, bool pDiasUteis, bool pAniversario)
+        {
+            DateTime inicio = pAniversario ? pDtBase.AddMonths(1) : pDtBase;
+            if (!pDiasUteis)
+                return (pDt1Vcto - inicio).Days;
+
+            int dias = 0;
+            for (DateTime data = inicio; data < pDt1Vcto; data = data.AddDays(1))
+            {
+                if (DiaUtil.L_DiaUtil(data.AddDays(1)))
+                    dias++;
+            }
+            return dias;
+        }
+
+        #endregion
+
         #region Idade
 
         /// <summary>Idade em anos completos na data de referência.</summary>

@@ -1,5 +1,3 @@
-using TELVOVIO.Modulos.DML;
-
 namespace TELVOVIO.CalcOper.DML
 {
     /// <summary>

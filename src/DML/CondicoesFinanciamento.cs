@@ -1,5 +1,4 @@
 using System;
-using TELVOVIO.Modulos.DML;
 
 namespace TELVOVIO.CalcOper.DML
 {

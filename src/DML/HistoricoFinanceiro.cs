@@ -1,6 +1,5 @@
 using System;
 
-using TELVOVIO.Util;
 
 namespace TELVOVIO.CalcOper.DML
 {

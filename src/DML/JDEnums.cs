@@ -1,7 +1,7 @@
 #region UsingDaClasse
 using System;
 using System.Xml.Serialization;
-using TELVOVIO.Modulos.DML.JDEnum;
+using static TELVOVIO.Modulos.DML.JDEnum;
 #endregion
 
 namespace TELVOVIO.CalcOper.DML

@@ -1,6 +1,6 @@
 using System;
 using TELVOVIO.Modulos.DML;
-using TELVOVIO.Modulos.DML.JDEnum;
+using static TELVOVIO.Modulos.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

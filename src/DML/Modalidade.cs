@@ -1,5 +1,4 @@
-using TELVOVIO.Util.Enum;
-using TELVOVIO.Modulos.DML.JDEnum;
+using static TELVOVIO.Modulos.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using TELVOVIO.Modulos.DML;
-using TELVOVIO.Modulos.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

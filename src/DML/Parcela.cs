@@ -1,7 +1,6 @@
 namespace TELVOVIO.CalcOper.DML
 {
     using System;
-    using TELVOVIO.Util.Const;
     using TELVOVIO.Modulos.DML;
 
     /// <summary>

@@ -1,5 +1,4 @@
-using TELVOVIO.Modulos.DML;
-using TELVOVIO.Modulos.DML.JDEnum;
+using static TELVOVIO.Modulos.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

@@ -1,5 +1,3 @@
-using TELVOVIO.CalcOper.LOL;
-using TELVOVIO.Util.Tool;
 using System;
 
 namespace TELVOVIO.CalcOper.DML

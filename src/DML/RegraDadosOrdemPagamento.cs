@@ -1,6 +1,5 @@
 using System;
 using TELVOVIO.Modulos.DML;
-using TELVOVIO.CalcOper.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

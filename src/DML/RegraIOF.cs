@@ -1,7 +1,5 @@
 using System;
-using TELVOVIO.Modulos;
 using TELVOVIO.Modulos.DML;
-using TELVOVIO.Modulos.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TELVOVIO.CalcOper.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

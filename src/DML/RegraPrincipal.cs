@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using TELVOVIO.Modulos;
 using TELVOVIO.Modulos.DML;
-using TELVOVIO.CalcOper.DML.JDEnum;
-using TELVOVIO.Modulos.DML.JDEnum;
+using static TELVOVIO.Modulos.DML.JDEnum;
 
 namespace TELVOVIO.CalcOper.DML
 {

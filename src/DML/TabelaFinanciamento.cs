@@ -669,6 +669,70 @@ namespace TELVOVIO.CalcOper.DML
 
 
         /// <summary>
+        /// Indica se a tabela trabalha com plano (coluna TTPLANOSN)
+        /// </summary>
+        private bool tipoPlano;
+        public bool TipoPlano
+        {
+            get
+            {
+                return tipoPlano;
+            }
+            set
+            {
+                tipoPlano = value;
+            }
+        }
+
+        /// <summary>
+        /// Tipo de veículo da tabela (coluna TTCARROOK)
+        /// </summary>
+        private PEF.TipoVeiculo veiculoTipo;
+        public PEF.TipoVeiculo VeiculoTipo
+        {
+            get
+            {
+                return veiculoTipo;
+            }
+            set
+            {
+                veiculoTipo = value;
+            }
+        }
+
+        /// <summary>
+        /// Tipo de agenda das parcelas balão (coluna TTTPAGENBAL)
+        /// </summary>
+        private PEF.TipoAgendaBalao tipoAgendaParcBal;
+        public PEF.TipoAgendaBalao TipoAgendaParcBal
+        {
+            get
+            {
+                return tipoAgendaParcBal;
+            }
+            set
+            {
+                tipoAgendaParcBal = value;
+            }
+        }
+
+        /// <summary>
+        /// Tipo do ano da faixa de anos do veículo (coluna TTTPANO)
+        /// </summary>
+        private PEF.TiposAno tpAno;
+        public PEF.TiposAno TpAno
+        {
+            get
+            {
+                return tpAno;
+            }
+            set
+            {
+                tpAno = value;
+            }
+        }
+
+        /// <summary>
         /// Produto para a tabela de financiamento
         /// </summary>        
         private string produto;

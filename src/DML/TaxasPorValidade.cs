@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using PEF = TELVOVIO.Modulos.DML;
 
 namespace TELVOVIO.CalcOper.DML
 {
