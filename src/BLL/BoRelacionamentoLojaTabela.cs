@@ -26,13 +26,13 @@ namespace TELVOVIO.CalcOper.BLL
 
         public bool Validar(string pCodTab, TiposOrigem pTpOrg, string pCodPrd, string pCodOrg, DateTime pDtIni, DateTime pDtFim)
         {
-            return new DispatcherRelacionamentoLojaTabela().Validar(
+            return new DispatcherRelacionamentoLojaTabela().Validar(new object[] {
                 pCodTab,
 		        ((int) pTpOrg).ToString(),
 		        pCodPrd,
 		        pCodOrg,
 		        pDtIni,
-		        pDtFim);
+		        pDtFim });
         }
     }
 }

@@ -77,7 +77,7 @@ namespace TELVOVIO.CalcOper.BLL
                 }
                 if (pDtRef == DateTime.MinValue)
                 {
-                    ErroCDC.GerarErroCdc(90500206, "base da pesquisa da tabela de financimento");
+                    ErroCDC.GerarErroCdc(90500206, new string[] { "base da pesquisa da tabela de financimento" });
                 }
             }
 

@@ -165,13 +165,13 @@ namespace TELVOVIO.CalcOper.DAL
                             fxFinal.TipoFiltro = RegraComissao.RetornarTipoFiltroComissao(ds.Tables[0].Rows[i]["TPFILT"].ToString(), 2);
                         }
 
-                        // A range is kept only if its filter type is not Nenhum, so a rule can
+                        // A range is kept only if its filter type is not NaoDefinido, so a rule can
                         // have zero, one or two ranges. A NULL TPFILT leaves both at their
                         // default.
-                        if (fxInicial.TipoFiltro != DML.TipoFiltroComissao.Nenhum)
+                        if (fxInicial.TipoFiltro != DML.TipoFiltroComissao.NaoDefinido)
                             regraComissao.Faixas.Add(fxInicial);
 
-                        if (fxFinal.TipoFiltro != DML.TipoFiltroComissao.Nenhum)
+                        if (fxFinal.TipoFiltro != DML.TipoFiltroComissao.NaoDefinido)
                             regraComissao.Faixas.Add(fxFinal);
 
                         if (ds.Tables[0].Rows[i]["CODMOV"] != DBNull.Value)

@@ -2,7 +2,6 @@ using System;
 using TELVOVIO.Modulos.DML;
 using System.Data;
 using TELVOVIO.CalcOper.DAL;
-using TELVOVIO.Modulos.DML;
 
 namespace TELVOVIO.CalcOper.DAL
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 
 using TELVOVIO.Modulos.DML;
 using TELVOVIO.CalcOper.DML;
-using TELVOVIO.Modulos.BLL;
 
 namespace TELVOVIO.CalcOper.DAL
 {
@@ -25,7 +24,7 @@ namespace TELVOVIO.CalcOper.DAL
             TabelasFinanciamento tabsFin = new TabelasFinanciamento();
             // The key array is passed by ref to ObterRegistros, so it may be changed by the call
             // and the caller's array can come back altered.
-            DataSet ds = TELVOVIO.CalcOper.DAL.AcessoTabelaCDC.ObterRegistros("FI_SP_SelTabFinV9", ref chave, string.Empty);
+            DataSet ds = AcessoTabelaCDC.ObterRegistros("FI_SP_SelTabFinV9", ref chave, string.Empty);
             PreencheCamposDs(ref ds, ref tabsFin);
             if (tabsFin.Count > 0)
             {
@@ -63,7 +62,7 @@ namespace TELVOVIO.CalcOper.DAL
 
             // An empty pCodigoTabela is used by the business layer to list every table that fits
             // the other filters.
-            DataSet ds = TELVOVIO.CalcOper.DAL.AcessoTabelaCDC.ObterRegistros("FI_SP_NET_LEVANTATABFINV19", ref chave, string.Empty);
+            DataSet ds = AcessoTabelaCDC.ObterRegistros("FI_SP_NET_LEVANTATABFINV19", ref chave, string.Empty);
             PreencheCamposDs(ref ds, ref tabsFin);
 
             // Unlike the single-table lookups, this returns the whole list, which may be empty,
@@ -80,7 +79,7 @@ namespace TELVOVIO.CalcOper.DAL
             TabelasFinanciamento tabsFin = new TabelasFinanciamento();
             // The key items must follow the procedure's order: origin type, origin code, table
             // code, product, asset year, base date, vehicle type.
-            DataSet ds = TELVOVIO.CalcOper.DAL.AcessoTabelaCDC.ObterRegistros("FI_SP_SelTabFinPorRelV8", ref chave, string.Empty);
+            DataSet ds = AcessoTabelaCDC.ObterRegistros("FI_SP_SelTabFinPorRelV8", ref chave, string.Empty);
             PreencheCamposDs(ref ds, ref tabsFin);
             if (tabsFin.Count > 0)
             {
@@ -101,7 +100,7 @@ namespace TELVOVIO.CalcOper.DAL
         {
             TabelasFinanciamento tabsFin = new TabelasFinanciamento();
             // The key holds the table code followed by the control number.
-            DataSet ds = TELVOVIO.CalcOper.DAL.AcessoTabelaCDC.ObterRegistros("FI_SP_SelTabFinPorCntrl", ref chave, string.Empty);
+            DataSet ds = AcessoTabelaCDC.ObterRegistros("FI_SP_SelTabFinPorCntrl", ref chave, string.Empty);
             PreencheCamposDs(ref ds, ref tabsFin);
             if (tabsFin.Count > 0)
             {
