@@ -321,11 +321,11 @@ namespace TELVOVIO.CalcOper.BLL
                     objCalcOper.Despesa[v_novoindice].RegraPolitica.Codigo = pDespesas[i].Codigo;
                     objCalcOper.Despesa[v_novoindice].RegraPolitica.Item = pDespesas[i].Item;
                     objCalcOper.Despesa[v_novoindice].RegraPolitica.Grupo = pDespesas[i].Grupo;
-                    objCalcOper.Despesa[v_novoindice].RegraPolitica.ItemControle = pDespesas[i].ItemControle;
+                    objCalcOper.Despesa[v_novoindice].RegraPolitica.ItemControle = ((DespesaPadrao)(pDespesas[i])).ItemControle;
                     objCalcOper.Despesa[v_novoindice].RegraPolitica.Tipo = pDespesas[i].TipoDespesa.Codigo;
-                    objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculo = JDEnum.ConverterTipoCalculo(pDespesas[i].TipoCalculo);
-                    objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculoOriginal = JDEnum.ConverterTipoCalculo(pDespesas[i].TipoCalculoOriginal);
-                    objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoIntervaloCobranca = (int)pDespesas[i].TipoIntervaloCobranca;
+                    objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculo = JDEnum.ConverterTipoCalculo(((DespesaPadrao)(pDespesas[i])).TipoCalculo);
+                    objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculoOriginal = JDEnum.ConverterTipoCalculo(((DespesaPadrao)(pDespesas[i])).TipoCalculoOriginal);
+                    objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoIntervaloCobranca = (int)((DespesaPadrao)(pDespesas[i])).TipoIntervaloCobranca;
                 }
 
                 return;
@@ -704,14 +704,14 @@ namespace TELVOVIO.CalcOper.BLL
                 int v_novoindice = objCalcOper.Despesa.Count - 1;
 
                 //Trata a despesa TC
-                if (VerificaTipoDespesaTC(((Modulos.DML.DespesaPadrao)(pDespesas[i])).TipoCalculo) && indiceDespesaTC == -1)
+                if (VerificaTipoDespesaTC(((DespesaPadrao)(pDespesas[i])).TipoCalculo) && indiceDespesaTC == -1)
                 {
                     //Habilita a validação da TC na politica, se ela existir
                     if (indicePoliticaDespesaTC >= 0)
                     {
                         // pCliente is dereferenced without a null check here, unlike in the normal
                         // policy path.
-                        if (!ValidarCobrancaDespesa(((Modulos.DML.DespesaPadrao)(pDespesas[i])).TipoCalculo, pCliente.CpfCnpj,
+                        if (!ValidarCobrancaDespesa(((DespesaPadrao)(pDespesas[i])).TipoCalculo, pCliente.CpfCnpj,
                                                     pPoliticaDespesas.Itens[indicePoliticaDespesaTC].IntervaloCobranca, pDtBase))
                         {
                             //valida se esta despesa existia na simulacao anterior
@@ -803,11 +803,11 @@ namespace TELVOVIO.CalcOper.BLL
                 objCalcOper.Despesa[v_novoindice].RegraPolitica.Codigo = pDespesas[i].Codigo;
                 objCalcOper.Despesa[v_novoindice].RegraPolitica.Item = pDespesas[i].Item;
                 objCalcOper.Despesa[v_novoindice].RegraPolitica.Grupo = pDespesas[i].Grupo;
-                objCalcOper.Despesa[v_novoindice].RegraPolitica.ItemControle = pDespesas[i].ItemControle;
+                objCalcOper.Despesa[v_novoindice].RegraPolitica.ItemControle = ((DespesaPadrao)(pDespesas[i])).ItemControle;
                 objCalcOper.Despesa[v_novoindice].RegraPolitica.Tipo = pDespesas[i].TipoDespesa.Codigo;
-                objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculo = JDEnum.ConverterTipoCalculo(pDespesas[i].TipoCalculo);
-                objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculoOriginal = JDEnum.ConverterTipoCalculo(pDespesas[i].TipoCalculoOriginal);
-                objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoIntervaloCobranca = (int)pDespesas[i].TipoIntervaloCobranca;
+                objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculo = JDEnum.ConverterTipoCalculo(((DespesaPadrao)(pDespesas[i])).TipoCalculo);
+                objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoCalculoOriginal = JDEnum.ConverterTipoCalculo(((DespesaPadrao)(pDespesas[i])).TipoCalculoOriginal);
+                objCalcOper.Despesa[v_novoindice].RegraPolitica.TipoIntervaloCobranca = (int)((DespesaPadrao)(pDespesas[i])).TipoIntervaloCobranca;
             }
 
             //Caso a politica tenha uma despesa TC e ela nao exista na simulacao, por exemplo, a TC foi retirada da Politica,

@@ -1049,8 +1049,8 @@ namespace TELVOVIO.CalcOper.BLL
                             // With a requested-amount target the base switches to its default-rate
                             // variant, which reads the original base and release values stored by
                             // CalcularComissaoTaxaMaxima.
-                            despesa.RegDesp.TpBaseClc = despesa.RegDesp.TpBaseClc == TTpBaseClcCms.C_BHistFin ? TTpBaseClcCms.C_BHistFin_TxDef :
-                                despesa.RegDesp.TpBaseClc == TTpBaseClcCms.C_BVlrLibNovo ? TTpBaseClcCms.C_BVlrLibNovo_TxDef : TTpBaseClcCms.C_BVlrLibConfig_TxDef;
+                            despesa.RegDesp.TpBaseClc = despesa.RegDesp.TpBaseClc == TTpBaseClcCms.C_BHistFin ? TTpBaseClcCms.C_BHistFinTxDef :
+                                despesa.RegDesp.TpBaseClc == TTpBaseClcCms.C_BVlrLibNovo ? TTpBaseClcCms.C_BVlrLibNovoTxDef : TTpBaseClcCms.C_BVlrLibTxDef;
                         }
                     }
                 }

@@ -57,9 +57,9 @@ namespace TELVOVIO.CalcOper.BLL
                     // a diferença deverá incluida na liberação não distribuída.
                     for (int I = 0; diferenca > 0 && I < pLiberacoes.Count; I++)
                     {
-                        // First preference: the gap goes to the first non-individual release that
+                        // First preference: the gap goes to the first release not to the client that
                         // still has a zero value.
-                        if (pLiberacoes[I].Beneficiario.Tipo != TipoBeneficiario.PessoaFisica && Matemati.L_Round(pLiberacoes[I].Valor, 2) == 0)
+                        if (pLiberacoes[I].Beneficiario.Tipo != TipoBeneficiario.Cliente && Matemati.L_Round(pLiberacoes[I].Valor, 2) == 0)
                         {
                             pLiberacoes[I].Valor = diferenca;
                             valorTotalLiberacoesDistribuido = pLiberacoes.RetornarSomaValorLiberado();
@@ -71,15 +71,15 @@ namespace TELVOVIO.CalcOper.BLL
 
                 }
 
-                // Otherwise the remaining gap is added to the last non-individual release that
-                // already has a value. If every release belongs to an individual, the gap is left
+                // Otherwise the remaining gap is added to the last release not to the client that
+                // already has a value. If every release goes to the client, the gap is left
                 // unassigned.
                 if (Matemati.L_Round(diferenca, 2) > 0)
                 {
                     // A partir da última liberação o valor não distribuído é inserido.
                     for (int I = pLiberacoes.Count - 1; diferenca > 0 && I >= 0; I--)
                     {
-                        if (pLiberacoes[I].Beneficiario.Tipo != TipoBeneficiario.PessoaFisica && Matemati.L_Round(pLiberacoes[I].Valor, 2) > 0)
+                        if (pLiberacoes[I].Beneficiario.Tipo != TipoBeneficiario.Cliente && Matemati.L_Round(pLiberacoes[I].Valor, 2) > 0)
                         {
                             pLiberacoes[I].Valor += diferenca;
                             valorTotalLiberacoesDistribuido = pLiberacoes.RetornarSomaValorLiberado();

@@ -1,0 +1,220 @@
+using System;
+using System.Linq;
+using TELVOVIO.CalcOper.BLL;
+using TELVOVIO.CalcOper.DML;
+using TELVOVIO.Modulos.DML;
+using Xunit;
+using static TELVOVIO.Modulos.DML.JDEnum;
+
+namespace TELVOVIO.CalcOper.Tests
+{
+    /// <summary>
+    /// A proposta inteira por BoCalcPropEmpr.Calcular: parcela, valor, taxa, IOF, despesas,
+    /// refinanciamento com IOF complementar e liberações.
+    /// </summary>
+    public class PropostaTests
+    {
+        /// <summary>Entradas de uma proposta: 10.000 em 12 parcelas mensais a 2% a.m., pessoa física.</summary>
+        private sealed class Proposta
+        {
+            public readonly Produto Produto = new Produto();
+            public readonly Regra Regra = new Regra();
+            public readonly CondicoesFinanciamento Condicoes = new CondicoesFinanciamento();
+            public readonly PoliticaDespesa Politica = new PoliticaDespesa();
+            public readonly Liberacoes Liberacoes = new Liberacoes();
+
+            public Proposta(bool pFinanciaIof = true)
+            {
+                Produto.Condicoes.TipoPessoa = TipoPessoa.PessoaFisica;
+                Produto.Condicoes.MoraTipo = TiposMoraProduto.Isento;
+#pragma warning disable CS0618
+                Regra.TaxaPrazos.Iof.Tipo = TipoIOC.sempre;
+#pragma warning restore CS0618
+                Regra.TaxaPrazos.Iof.IocRegra.Financia = pFinanciaIof;
+                Regra.TaxaPrazos.Iof.IocRegra.Debita = true;
+                Regra.TaxaPrazos.MetodoCalculo = TiposMetodoParaCalculo.TaxaJurosObtidaComCarenciaVariavel;
+                TaxaRegra faixa = new TaxaRegra();
+                faixa.FaixaParcela.Add(new FaixaParcela { Inicial = 1, Final = 48 });
+                faixa.TaxaTabelao = 2;
+                Regra.TaxaPrazos.Taxas.Add(faixa);
+                Regra.TaxaPrazos.Vencimento.PeriodicidadeVencimento = TiposPeriodicidadeVencimento.Mensal;
+                Regra.TaxaPrazos.Vencimento.DuDcFechamento = "DC";
+                Condicoes.DataBase = new DateTime(2024, 3, 1);
+                Condicoes.QuantidadeParcelas = 12;
+                Condicoes.ValorFinanciado = 10000;
+            }
+
+            public Proposta Despesa(TipoCalculoDespesa pTipo, double pValor, bool pFinancia, bool pDebita)
+            {
+                Politica.Itens.Add(new ItemPoliticaDespesa { Item = Politica.Itens.Count + 1, TipoCalculo = pTipo, Valor = pValor, Financia = pFinancia, Debita = pDebita });
+                return this;
+            }
+
+            /// <summary>Fluxo variável com vencimentos digitados: dia 10, de dois em dois meses.</summary>
+            public Proposta Fluxo(params double[] pValores)
+            {
+                Regra.TaxaPrazos.Vencimento.PeriodicidadeVencimento = TiposPeriodicidadeVencimento.Variavel;
+                Regra.TaxaPrazos.Vencimento.CalculoParaVencimento = TiposCalculoParaVencimento.VencimentoDigitado;
+                Condicoes.TipoFluxoParcela = TipoFluxoLeasing.Variavel;
+                Condicoes.QuantidadeParcelas = pValores.Length;
+                for (int i = 0; i < pValores.Length; i++)
+                    Condicoes.FluxoParcelas.Add(new Parcela { Numero = i + 1, DataVencimento = Condicoes.DataBase.AddMonths(2 * i + 1).AddDays(9), ValorParcela = pValores[i] });
+                return this;
+            }
+
+            public Simulacao Calcular(ValorMeta pMeta)
+            {
+                return new BoCalcPropEmpr().Calcular(pMeta, Produto, Regra, null, Condicoes, Politica, new OrigensAuxiliares(), Liberacoes, TiposCalculoTxCetAm.Base360);
+            }
+        }
+
+        /// <summary>Valor presente das parcelas à taxa mensal (meses de 30 dias).</summary>
+        private static double ValorPresente(Simulacao pSim, double pTaxaMes)
+        {
+            return pSim.Parcelas.Sum(p => p.ValorParcela * Math.Pow(1 + pTaxaMes / 100, -(p.DataVencimento - pSim.DataBase).Days / 30.0));
+        }
+
+        [Theory]
+        [InlineData(TiposRegraCalculo.NaoDefinido)] // Price: fator Price com o IOF embutido
+        [InlineData(TiposRegraCalculo.Code)]        // IRR: parcela pela taxa
+        public void ParcelaDoValor_PrincipalMaisJurosDevolveOPrincipalNaTaxaDoCliente(TiposRegraCalculo pTipo)
+        {
+            Proposta proposta = new Proposta();
+            proposta.Regra.Principal.TipoCalculo = pTipo;
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.Equal(12, sim.Parcelas.Count);
+            Assert.Equal(2, sim.Taxa.Cl.Mes, 4);
+            Assert.Equal(10000 + sim.IOC.Valor, sim.ValorPrincipal, 2);
+            Assert.All(sim.Parcelas, p => Assert.Equal(sim.ValorParcela, p.PrincipalParcela + p.JurosParcela, 2));
+            Assert.Equal(sim.ValorPrincipal, sim.Parcelas.Sum(p => p.PrincipalParcela), 2);
+            Assert.InRange(ValorPresente(sim, 2) - sim.ValorPrincipal, -0.06, 0.06);
+            Assert.Equal(new DateTime(2024, 4, 1), sim.Vencimento1oData);
+            Assert.Equal(new DateTime(2025, 3, 1), sim.VencimentoUltimoData);
+            Assert.Equal(2, sim.Taxa.Ap.Mes, 2);
+        }
+
+        [Fact]
+        public void ValorDaParcela_DevolveOValorSolicitado()
+        {
+            double parcela = new Proposta().Calcular(ValorMeta.ValorParcela).ValorParcela;
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.ValorFinanciado = 0;
+            proposta.Condicoes.ValorParcela = parcela;
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorSolicitado);
+
+            Assert.Equal(10000, sim.ValorFinanciado, 0);
+            Assert.Equal(parcela, sim.ValorParcela);
+            Assert.Equal(sim.ValorFinanciado + sim.IOC.Valor, sim.ValorPrincipal, 2);
+        }
+
+        [Fact]
+        public void TaxaDoValorEDaParcela_DevolveATaxaDoCliente()
+        {
+            double parcela = new Proposta().Calcular(ValorMeta.ValorParcela).ValorParcela;
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.ValorParcela = parcela;
+
+            Simulacao sim = proposta.Calcular(ValorMeta.Taxa);
+
+            Assert.Equal(2, sim.Taxa.Cl.Mes, 2);
+            Assert.Equal(parcela, sim.ValorParcela);
+        }
+
+        [Fact]
+        public void FluxoVariavel_VencimentosDigitados_ValorSolicitadoDoValorPresenteDasParcelas()
+        {
+            Simulacao sim = new Proposta().Fluxo(500, 1000, 1700).Calcular(ValorMeta.ValorSolicitado);
+
+            Assert.Equal(new[] { 500.0, 1000, 1700 }, sim.Parcelas.Select(p => p.ValorParcela));
+            Assert.Equal(new DateTime(2024, 4, 10), sim.Vencimento1oData);
+            Assert.Equal(new DateTime(2024, 8, 10), sim.VencimentoUltimoData);
+            Assert.InRange(ValorPresente(sim, 2) - sim.ValorPrincipal, -0.01, 0.01);
+            Assert.Equal(sim.ValorFinanciado + sim.IOC.Valor, sim.ValorPrincipal, 2);
+            Assert.Equal(sim.ValorPrincipal, sim.Parcelas.Sum(p => p.PrincipalParcela), 2);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Iof_FinanciadoEntraNoPrincipal_NaoFinanciadoSaiDoLiquido(bool pFinancia)
+        {
+            Simulacao sim = new Proposta(pFinancia).Calcular(ValorMeta.ValorParcela);
+
+            // 0,0082% ao dia (até 365 dias) mais 0,38% sobre o principal de cada parcela.
+            Assert.All(sim.Parcelas, p => Assert.Equal(Math.Round(p.PrincipalParcela * (0.000082 * Math.Min(p.Prazo, 365) + 0.0038), 2), p.IOCParcela, 2));
+            Assert.Equal(sim.Parcelas.Sum(p => p.IOCParcela), sim.IOC.Valor, 2);
+            Assert.InRange(sim.IOC.Valor, 100, 300);
+            Assert.Equal(pFinancia ? 10000 + sim.IOC.Valor : 10000, sim.ValorPrincipal, 2);
+            Assert.Equal(pFinancia ? 10000 : 10000 - sim.IOC.Valor, sim.ValorLiquido, 2);
+            Assert.InRange(ValorPresente(sim, 2) - sim.ValorPrincipal, -0.06, 0.06);
+        }
+
+        [Theory]
+        [InlineData(TipoCalculoDespesa.ValorFixo, 500, true)]                  // financiada: sobe o principal
+        [InlineData(TipoCalculoDespesa.PorcentagemValorFinanciado, 2, false)]  // só debitada: desce o líquido
+        public void Despesa_FinanciadaOuSoDebitada_MoveOPrincipalOuOLiquido_CetAcimaDaTaxa(TipoCalculoDespesa pTipo, double pValor, bool pFinancia)
+        {
+            Simulacao sim = new Proposta().Despesa(pTipo, pValor, pFinancia, true).Calcular(ValorMeta.ValorParcela);
+
+            double despesa = sim.Despesas[0].Valor;
+            Assert.InRange(despesa - (pTipo == TipoCalculoDespesa.ValorFixo ? 500 : 0.02 * sim.ValorPrincipal), -0.006, 0.006);
+            Assert.Equal(10000 + sim.IOC.Valor + (pFinancia ? despesa : 0), sim.ValorPrincipal, 2);
+            Assert.Equal(pFinancia ? 10000 : 10000 - despesa, sim.ValorLiquido, 2);
+            Assert.InRange(ValorPresente(sim, 2) - sim.ValorPrincipal, -0.06, 0.06);
+            Assert.True(sim.Taxa.Cet.Mes > sim.Taxa.Cl.Mes + 0.3, sim.Taxa.Cet.Mes.ToString());
+        }
+
+        [Fact]
+        public void Refinanciamento_IofComplementarDasOperacoesOriginaisMaisOIofDoPrincipalNovo()
+        {
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.TipoRegraOperacao = TipoRegraOperacao.Refinancimento;
+            proposta.Regra.RefinReneg.FuncionamentoRotina.CalcIocComplementar365RenegRefin = true;
+            OperacaoOriginalRenegociacao original = new OperacaoOriginalRenegociacao { NumeroOperacao = "123", Database = new DateTime(2024, 1, 1) };
+            for (int i = 1; i <= 12; i++)
+                original.Parcelas.Add(new ParcelaOriginalRenegociacao { NumeroParcela = i, DataVencimento = new DateTime(2024, 1, 1).AddMonths(i), ValorParcela = 300, ValorPrincipal = 250 });
+            proposta.Condicoes.OperacoesOriginaisRenegociacao.Add(original);
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            // 11 parcelas vencem antes de 365 dias: o IOF até 365 dias menos o IOF até o vencimento.
+            Assert.InRange(original.ValorIocComplementar365, 40, 80);
+            Assert.Equal(3000, sim.IOCComplementarCalc.ValorPrincipalParcReneg);
+            Assert.Equal(sim.IOCComplementarCalc.ValorPrincipalTotal - 3000, sim.IOCComplementarCalc.ValorSolicitado, 2);
+            Assert.True(sim.IOCComplementarCalc.ValorIocCalc > 0);
+            Assert.Equal(original.ValorIocComplementar365 + sim.IOCComplementarCalc.ValorIocCalc, sim.IOC.Valor, 2);
+            Assert.Equal(10000 + sim.IOC.Valor, sim.ValorPrincipal, 2);
+        }
+
+        [Fact]
+        public void Liberacoes_AjustadasAoValorLiquido()
+        {
+            Proposta proposta = new Proposta(false);
+            proposta.Regra.TaxaPrazos.TaxaJurosContemComissao = true;
+            proposta.Politica.PossuiComissaoHistoricoFinanceiro = true;
+            proposta.Liberacoes.Add(new Liberacao { Numero = 1, Valor = 6000 });
+            proposta.Liberacoes.Add(new Liberacao { Numero = 2, Valor = 3000 });
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.Equal(10000 - sim.IOC.Valor, sim.ValorLiquido, 2);
+            Assert.Equal(6000, proposta.Liberacoes[0].Valor);
+            Assert.Equal(sim.ValorLiquido - 6000, proposta.Liberacoes[1].Valor, 2);
+            Assert.Equal(2, sim.Taxa.Cl.Mes, 4);
+        }
+
+        [Fact]
+        public void QuantidadeDeParcelasForaDasFaixasDeTaxa_GeraErro()
+        {
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.QuantidadeParcelas = 60;
+
+            ErroAut erro = Assert.Throws<ErroAut>(() => proposta.Calcular(ValorMeta.ValorParcela));
+
+            Assert.Contains("Não foi localizado taxa para parcela.", erro.Message);
+        }
+    }
+}
