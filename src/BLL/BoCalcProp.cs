@@ -294,6 +294,34 @@ namespace TELVOVIO.CalcOper.BLL
             objCalcOper.Despesa.Clear();
             objCalcOper.Comissao.Clear();
 
+            //Uma comissão por regra de comissão recebida; a faixa que a regra não tem fica sem filtro.
+            if (pConfiguraComissao && pRegrasComissao != null)
+            {
+                foreach (RegraComissao v_regraComissao in pRegrasComissao)
+                {
+                    ParamCalcComi v_paramComi = new ParamCalcComi();
+                    v_paramComi.CodCom = v_regraComissao.CodigoComissionado;
+                    v_paramComi.CodCms = v_regraComissao.CodigoRegra;
+                    v_paramComi.ItemCms = v_regraComissao.SeqRegra;
+                    v_paramComi.CtrlCms = v_regraComissao.SeqTipoCalculo;
+                    v_paramComi.CodigoBackOffice = v_regraComissao.Backoffice.Codigo;
+                    v_paramComi.SiglaTpClcCms = UtilModulos.RetornarDescricaoEnum(v_regraComissao.TipoCalculo);
+                    v_paramComi.TpClcCms = EmnuToStrCms.RetornaTpCalcCms(v_paramComi.SiglaTpClcCms);
+                    v_paramComi.TpBaseClc = EmnuToStrCms.RetornaTpBaseClc(((char)v_regraComissao.TipoValorBaseCalculo).ToString());
+                    v_paramComi.VlrPrc = v_regraComissao.ValorPercParaCalculo;
+                    v_paramComi.VlrDeduc = v_regraComissao.ValorDeducao;
+                    v_paramComi.CodMov = v_regraComissao.CodigoMovimentacao;
+                    v_paramComi.TipoPercVlrLibConfTxMax = v_regraComissao.TipoPercVlrLibConfTxMax;
+                    for (int i = 0; i < v_regraComissao.Faixas.Count && i < v_paramComi.Faixa.Length; i++)
+                    {
+                        v_paramComi.Faixa[i].TpFilt = EmnuToStrCms.RetornaTpFiltro(((char)v_regraComissao.Faixas[i].TipoFiltro).ToString());
+                        v_paramComi.Faixa[i].FxIni = v_regraComissao.Faixas[i].Fxini;
+                        v_paramComi.Faixa[i].FxFim = v_regraComissao.Faixas[i].Fxfim;
+                    }
+                    objCalcOper.Comissao.addCalcDesp(new TpDspCms(objCalcOper, v_paramComi, new RegraPoliticaDespesa()));
+                }
+            }
+
             //  Atendimento a requisição #49391. Na despesa TC, quanto o usurário cancela a liberação e calcula de novo, o valor da TC deve ser recalculado, 
             //  pois o sistema estava mantendo o valor da TC antigo.
             //  A definição do Analista foi tratar este caso como uma situação de ajuste das despesas durante a simulação.

@@ -206,6 +206,32 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(2, sim.Taxa.Cl.Mes, 4);
         }
 
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void RegrasDeComissao_CadaRegraNaFaixaDaUmaComissao(bool pTaxaContemComissao)
+        {
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.ValorFinanciado = 4000;
+            proposta.Condicoes.QuantidadeParcelas = 10;
+            proposta.Regra.TaxaPrazos.Taxas[0].TaxaTabelao = 2.1;
+            proposta.Regra.TaxaPrazos.TaxaJurosContemComissao = pTaxaContemComissao;
+            RegraComissao foraDaFaixa = new RegraComissao { CodigoRegra = 3, TipoCalculo = TiposCalculoComissao.ValorFixo, TipoValorBaseCalculo = TipoValorBaseCalculoComissao.ValorFixo, ValorPercParaCalculo = 99 };
+            foraDaFaixa.Faixas.Add(new FaixaCalculoComissao { TipoFiltro = TipoFiltroComissao.Plano, Fxini = 24, Fxfim = 36 });
+            proposta.Condicoes.RegrasComissaoCache = new RegrasComissao
+            {
+                new RegraComissao { CodigoRegra = 1, TipoCalculo = ConverterTipoCalculoComissao("I"), TipoValorBaseCalculo = TipoValorBaseCalculoComissao.ValorFinanciado, ValorPercParaCalculo = 3 },
+                new RegraComissao { CodigoRegra = 2, TipoCalculo = ConverterTipoCalculoComissao("X"), TipoValorBaseCalculo = TipoValorBaseCalculoComissao.ValorFixo, ValorPercParaCalculo = 40 },
+                foraDaFaixa
+            };
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.Equal(new[] { 120.0, 40 }, sim.Comissoes.Select(c => c.Valor));
+            Assert.Equal(new[] { 1, 2 }, sim.Comissoes.Select(c => c.CodigoComissao));
+            Assert.Equal(new[] { TiposCalculoComissao.ValorBaseMenosDeducaoXPercentual, TiposCalculoComissao.ValorFixo }, sim.Comissoes.Select(c => c.TipoCalculoComissao).ToArray());
+        }
+
         [Fact]
         public void QuantidadeDeParcelasForaDasFaixasDeTaxa_GeraErro()
         {

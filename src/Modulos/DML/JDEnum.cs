@@ -64,10 +64,26 @@ namespace TELVOVIO.Modulos.DML
             Desconhecido
         }
 
-        /// <summary>Tipo de cálculo da comissão (coluna COTIPO).</summary>
+        /// <summary>
+        /// Tipo de cálculo da comissão; a descrição é o código da coluna COTIPO
+        /// (EmnuToStrCms.RetornaTpCalcCms, DispatcherRegraComissao).
+        /// </summary>
         public enum TiposCalculoComissao
         {
-            NaoDefinido
+            [Description("")]
+            NaoDefinido,
+            [Description("X")]
+            ValorFixo,
+            [Description("M")]
+            ValorFinalOuValorTacMenosFaixaInicialMenosDeducao,
+            [Description("2")]
+            ZeroOuValorTacOuFaixaFinalXPercentual,
+            [Description("5")]
+            ValorTacMenosMetadeFaixaInicialOuZero,
+            [Description("I")]
+            ValorBaseMenosDeducaoXPercentual,
+            [Description("TM")]
+            PercentualValorLiberadoTaxaMaxima
         }
 
         /// <summary>Intervalo de cobrança da despesa; o cálculo o guarda como inteiro.</summary>
@@ -159,11 +175,16 @@ namespace TELVOVIO.Modulos.DML
         }
 
         /// <summary>
-        /// Tipo de cálculo da comissão a partir da sigla gravada. Nenhuma sigla é conhecida
-        /// ainda, então toda sigla dá NaoDefinido.
+        /// Tipo de cálculo da comissão a partir da sigla gravada (COTIPO); sigla desconhecida dá
+        /// NaoDefinido.
         /// </summary>
         public static TiposCalculoComissao ConverterTipoCalculoComissao(string pSigla)
         {
+            foreach (TiposCalculoComissao tipo in System.Enum.GetValues(typeof(TiposCalculoComissao)))
+            {
+                if (UtilModulos.RetornarDescricaoEnum(tipo) == pSigla)
+                    return tipo;
+            }
             return TiposCalculoComissao.NaoDefinido;
         }
 
