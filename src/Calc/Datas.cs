@@ -13,8 +13,10 @@ namespace TELVOVIO.Calc
 
         /// <summary>
         /// Gera os pQtdParc vencimentos a partir do primeiro (pDt1Vcto; sem ele, ou não posterior
-        /// à data-base, a data-base mais um período), um a cada PerPeriod períodos de TpPer
-        /// (meses, ou dias no Diario), mantendo o dia do primeiro vencimento. Vencimentos em
+        /// à data-base, a data-base mais QtddPer períodos, ou um, e mais um mês quando a
+        /// data-base passa do fechamento da folha DiaFF do seu mês), um a cada PerPeriod períodos
+        /// de TpPer (meses, ou dias no Diario), mantendo o dia do primeiro vencimento, ou, sem
+        /// pDt1Vcto, o dia de débito DiaDF (o último dia do mês mais curto). Vencimentos em
         /// meses de MesesPular passam para o período seguinte. Com DUDC = Du, um vencimento
         /// em dia não útil vai para o próximo dia útil e os períodos diários contam dias úteis.
         /// pDt1Vcto volta com o primeiro vencimento gerado.
@@ -36,13 +38,29 @@ namespace TELVOVIO.Calc
                 mesesPular.Clear();
 
             DateTime primeiro = pDt1Vcto;
+            int diaDebito = 0;
             if (primeiro == DateTime.MinValue || primeiro <= pDtBase)
-                primeiro = SomarPeriodos(pDtBase, pParamVcto.TpPer, perPeriod, diasUteis);
+            {
+                primeiro = SomarPeriodos(pDtBase, pParamVcto.TpPer, perPeriod * Math.Max(pParamVcto.QtddPer, 1), diasUteis);
+                if (pParamVcto.DiaFF > 0)
+                {
+                    // Fechamento da folha no mês da data-base: o dia DiaFF, ou o DiaFF-ésimo dia útil.
+                    DateTime inicioMes = new DateTime(pDtBase.Year, pDtBase.Month, 1);
+                    DateTime fechamento = pParamVcto.DiaFechamentoDUCU == RegParamVcto.ClDUDC.Du
+                        ? DiaUtil.L_SomaDUC(inicioMes.AddDays(-1), pParamVcto.DiaFF)
+                        : NoDia(inicioMes, pParamVcto.DiaFF);
+                    if (pDtBase.Date > fechamento)
+                        primeiro = primeiro.AddMonths(1);
+                }
+                diaDebito = pParamVcto.DiaDF;
+            }
 
             int gerados = 0;
             for (int periodo = 0; gerados < pVtDtVcto.Length; periodo++)
             {
                 DateTime vcto = SomarPeriodos(primeiro, pParamVcto.TpPer, periodo * perPeriod, diasUteis);
+                if (diaDebito > 0)
+                    vcto = NoDia(vcto, diaDebito);
                 if (mesesPular.Contains(vcto.Month))
                     continue;
                 if (diasUteis)
@@ -53,6 +71,12 @@ namespace TELVOVIO.Calc
 
             if (pVtDtVcto.Length > 0)
                 pDt1Vcto = pVtDtVcto[0];
+        }
+
+        /// <summary>A data no dia pDia do seu mês, ou no último dia do mês mais curto.</summary>
+        private static DateTime NoDia(DateTime pData, int pDia)
+        {
+            return new DateTime(pData.Year, pData.Month, Math.Min(pDia, DateTime.DaysInMonth(pData.Year, pData.Month)));
         }
 
         /// <summary>Soma pQtd unidades do período (meses, ou dias no Diario) à data.</summary>

@@ -232,6 +232,31 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(new[] { TiposCalculoComissao.ValorBaseMenosDeducaoXPercentual, TiposCalculoComissao.ValorFixo }, sim.Comissoes.Select(c => c.TipoCalculoComissao).ToArray());
         }
 
+        [Theory]
+        [InlineData(16, "DC", 0, 7)] // antes do fechamento da folha (dia 20): vence no mês seguinte
+        [InlineData(25, "DC", 0, 8)] // depois do fechamento: um mês a mais
+        [InlineData(25, "DU", 0, 7)] // o 20º dia útil de junho de 2025 é o dia 27
+        [InlineData(16, "DC", 2, 8)] // carência de dois períodos
+        public void Folha_VencimentosNoDiaDeDebito_ConformeOFechamento(int pDiaBase, string pDuDcFechamento, short pCarencia, int pMes1oVcto)
+        {
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.DataBase = new DateTime(2025, 6, pDiaBase);
+            proposta.Condicoes.ValorFinanciado = 3000;
+            proposta.Condicoes.QuantidadeParcelas = 6;
+            proposta.Regra.TaxaPrazos.Taxas[0].TaxaTabelao = 1.9;
+            proposta.Regra.TaxaPrazos.Vencimento.DiaDebito = 5;
+            proposta.Regra.TaxaPrazos.Vencimento.FechamentoFolha.FechamentoFolha = TiposFechamentoFolha.Fixo;
+            proposta.Regra.TaxaPrazos.Vencimento.FechamentoFolha.DiaFechamentoFixoFolha = 20;
+            proposta.Regra.TaxaPrazos.Vencimento.DuDcFechamentoFolha = pDuDcFechamento;
+            if (pCarencia > 0)
+                proposta.Regra.TaxaPrazos.Vencimento.FaixaCarenciaFolhaPagamento.Add(new FaixaCarencia { Inicial = pCarencia, Final = pCarencia });
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            DateTime primeiro = new DateTime(2025, pMes1oVcto, 5);
+            Assert.Equal(Enumerable.Range(0, 6).Select(i => primeiro.AddMonths(i)), sim.Parcelas.Select(p => p.DataVencimento));
+        }
+
         [Fact]
         public void QuantidadeDeParcelasForaDasFaixasDeTaxa_GeraErro()
         {
