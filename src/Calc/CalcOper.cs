@@ -134,7 +134,7 @@ namespace TELVOVIO.Calc
         /// Calcula a operação. A incógnita vem de TpCalculo: com TpVlrPr NormalCarencia (meta valor
         /// solicitado) o VlrSol sai das parcelas; com TpClcParc C (meta taxa) a taxa sai do VlrSol e
         /// das parcelas; nos demais modos sai a parcela, pelo fator Price quando informado (com
-        /// PrSemIof ou liberado Generica o fator já contém o IOC), senão pela taxa do cliente. Com
+        /// PrSemIof ou liberado Generica o fator já contém o IOC, salvo o de valor fixo), senão pela taxa do cliente. Com
         /// fluxo variável informado as parcelas são dadas e a taxa é apurada; com o fator Price e
         /// taxa não Fixo, a taxa do cliente é a que o fator implica. Principal, despesas e IOC
         /// financiados formam um ponto fixo, resolvido por iteração. Taxas mensais em %, juros
@@ -159,9 +159,10 @@ namespace TELVOVIO.Calc
             bool metaTaxa = !metaSol && tpCalculo.TpClcParc == ClParcela.C;
             bool parcelasDadas = metaSol || metaTaxa || (fluxoInformado &&
                 (tpCalculo.TpClcParc == ClParcela.FluxoVariavel || tpCalculo.TpClcParc == ClParcela.CalcFLuxoVariavel || tpCalculo.TpClcParc == ClParcela.FluxoVariavelTIRS));
-            // Fator Price informado (só nos modos Price); com PrSemIof ou liberado Generica ele já contém o IOC.
+            // Fator Price informado (só nos modos Price); com PrSemIof ou liberado Generica ele já contém o IOC,
+            // salvo o IOC de valor fixo, que o fator não contém.
             bool usaPrice = price.price > 0 && !metaTaxa;
-            bool priceComIoc = tpCalculo.TpVlrPr == ClTpValor.PrSemIof || tpCalculo.TpClcLib == ClLiberado.Generica;
+            bool priceComIoc = (tpCalculo.TpVlrPr == ClTpValor.PrSemIof || tpCalculo.TpClcLib == ClLiberado.Generica) && ioc.TpIoc != ClIoc.ClValorFixo;
             // Salvo com taxa Fixo, a taxa é a que o fator (ou o fluxo) implica sobre o principal.
             bool taxaApurada = (parcelasDadas && !metaSol) || (usaPrice && tpCalculo.TpClcTaxa != ClTaxa.Fixo);
             double baseDias = tpJr.BaseClc == ClBaseClcJr.Base365 ? 365 : 360;

@@ -190,6 +190,38 @@ namespace TELVOVIO.CalcOper.Tests
         }
 
         [Fact]
+        public void RefinanciamentoNoPrice_IofComplementarFixo_ParcelaComOIofFinanciado()
+        {
+            Func<Proposta> refinanciamento = () =>
+            {
+                Proposta proposta = new Proposta();
+                proposta.Condicoes.DataBase = new DateTime(2025, 6, 16);
+                proposta.Condicoes.QuantidadeParcelas = 24;
+                proposta.Condicoes.ValorFinanciado = 6000;
+                proposta.Condicoes.TipoRegraOperacao = TipoRegraOperacao.Refinancimento;
+                proposta.Regra.TaxaPrazos.Taxas[0].TaxaTabelao = 2.4;
+                proposta.Regra.TaxaPrazos.MetodoCalculo = TiposMetodoParaCalculo.CarenciaVariavel_TaxaFixa;
+                proposta.Regra.RefinReneg.FuncionamentoRotina.CalcIocComplementar365RenegRefin = true;
+                OperacaoOriginalRenegociacao original = new OperacaoOriginalRenegociacao { NumeroOperacao = "R77", Database = new DateTime(2025, 1, 10) };
+                for (int i = 1; i <= 8; i++)
+                    original.Parcelas.Add(new ParcelaOriginalRenegociacao { NumeroParcela = i, DataVencimento = new DateTime(2025, 1, 10).AddMonths(i), ValorParcela = 400, ValorPrincipal = 350 });
+                proposta.Condicoes.OperacoesOriginaisRenegociacao.Add(original);
+                return proposta;
+            };
+
+            Simulacao sim = refinanciamento().Calcular(ValorMeta.ValorParcela);
+            Proposta doValor = refinanciamento();
+            doValor.Condicoes.ValorFinanciado = 0;
+            doValor.Condicoes.ValorParcela = 341.46;
+            Simulacao simValor = doValor.Calcular(ValorMeta.ValorSolicitado);
+
+            Assert.Equal(341.46, sim.ValorParcela);
+            Assert.Equal(6150.45, sim.ValorPrincipal, 2);
+            Assert.Equal(2.4, sim.Taxa.Ap.Mes, 2);
+            Assert.Equal(6000.67, simValor.ValorFinanciado, 2);
+        }
+
+        [Fact]
         public void Liberacoes_AjustadasAoValorLiquido()
         {
             Proposta proposta = new Proposta(false);
