@@ -6,6 +6,9 @@ using TELVOVIO.CalcOper.DML;
 using TELVOVIO.Util;
 using Xunit;
 
+// ErroAut e ErroCDC guardam o código do último erro em campo estático: testes em paralelo o trocariam.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TELVOVIO.CalcOper.Tests
 {
     public class ErrosTests
