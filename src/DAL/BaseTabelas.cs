@@ -121,14 +121,14 @@ namespace TELVOVIO.CalcOper.DAL
         }
 
         /// <summary>
-        /// The timeOut argument is passed on only in the branch without audit data.
+        /// The timeOut argument is passed on with or without audit data.
         /// </summary>
         public int ExecutarRequisicao(string pRequisicao, ref object[] pChave, int timeOut)
         {
             if (HttpContext.Current != null && HttpContext.Current.Session != null && HttpContext.Current.Session["Session.Auditoria"] != null)
             {
                 TELVOVIO.Modulos.DML.Auditoria auditoria = (TELVOVIO.Modulos.DML.Auditoria)HttpContext.Current.Session["Session.Auditoria"];
-                return dados.ExecuteCmd(pRequisicao, ref pChave, this.CMD_TIMEOUT, auditoria);
+                return dados.ExecuteCmd(pRequisicao, ref pChave, timeOut, auditoria);
             }
             else
             {
