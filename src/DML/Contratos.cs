@@ -168,6 +168,7 @@ namespace TELVOVIO.CalcOper.DML
                 if (this[i].CodigoContrato == pCodigo)
                 {
                     this.Remove(this[i]);
+                    i--;
                 }
         }
 

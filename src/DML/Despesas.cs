@@ -195,7 +195,7 @@ namespace TELVOVIO.CalcOper.DML
             pControle = -1;
             foreach (Despesa item in this)
             {
-                if (item.TipoCalculo == TELVOVIO.Modulos.DML.JDEnum.TipoCalculoDespesa.QtdeConfigurada)
+                if (item.TipoCalculo == pTipo)
                 {
                     pItem = item.Item;
                     pControle = item.ItemControle;

@@ -49,15 +49,17 @@ namespace TELVOVIO.CalcOper.DML
 		}
 
 		/// <summary>
-		/// Reports an overlap when either endpoint of a range falls inside a later range. A later
-		/// range that fully encloses an earlier one is found, but the reverse case is not.
+		/// Reports an overlap when either endpoint of a range falls inside a later range, or its
+		/// start falls inside an earlier one, so that enclosing ranges are found either way.
 		/// </summary>
 		public bool VerificarExistenciaTaxaDuplicada()
 		{
 			for (int index = 0; index < this.Count; index ++)
 			{
+				int indiceAnterior = this.RetornarIndiceTaxa(this[index].Inicial, 0);
 				if (this.RetornarIndiceTaxa(this[index].Inicial, index + 1) > -1
-					|| this.RetornarIndiceTaxa(this[index].Final, index + 1) > -1)
+					|| this.RetornarIndiceTaxa(this[index].Final, index + 1) > -1
+					|| (indiceAnterior > -1 && indiceAnterior < index))
 				{
 					return true;
 				}

@@ -98,6 +98,11 @@ namespace TELVOVIO.CalcOper.DML
             if (pTipoCalculo == TiposMetodoParaCalculo.CarenciaVariavel_TaxaVariavel)
             {
                 var faixaTaxa = this.RetornarFaixaPorValidade(pDataBaseProposta, pIndiceFaixa, pTipoCalculo).Split('-');
+                // No range in force at the date: the rate is not within one.
+                if (faixaTaxa.Length < 2)
+                {
+                    return false;
+                }
                 
                 double faixaTaxaInicial = Matemati.L_Round(Convert.ToDouble(faixaTaxa[0]), 4);
                 double faixaTaxaFinal = Matemati.L_Round(Convert.ToDouble(faixaTaxa[1]), 4);

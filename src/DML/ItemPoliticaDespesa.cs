@@ -47,13 +47,12 @@ namespace TELVOVIO.CalcOper.DML
 		}
 
 		/// <summary>
-		/// Reads the field directly, not the property, so it does not create a TipoDespesa on
-		/// demand.
+		/// Reads through the property, which creates a TipoDespesa on demand.
 		/// </summary>
 		internal string DescrTipoDespesa
 		{
 			get { 
-				return tipoDespesa.Descricao;
+				return TipoDespesa.Descricao;
 			}
 		}
 		
@@ -310,7 +309,8 @@ namespace TELVOVIO.CalcOper.DML
 				IntervaloCobranca = this.IntervaloCobranca,
 				TipoIntervaloCobranca = this.TipoIntervaloCobranca,
 				Status = this.Status,
-				TipoComissionado = this.TipoComissionado
+				TipoComissionado = this.TipoComissionado,
+				PercentualMinimo1Parcela = this.PercentualMinimo1Parcela
 			};
 		}
     }

@@ -132,9 +132,9 @@ namespace TELVOVIO.CalcOper.DML
             else
             {
                 // This is a case-insensitive substring match on Descricao. An empty text matches
-                // every entry. An entry with a null Descricao throws.
+                // every entry. An entry with a null Descricao reads as empty.
                 var result =  from o in this
-                       where o.Descricao.ToUpper().Contains(pConteudo.ToUpper()) 
+                       where (o.Descricao ?? string.Empty).ToUpper().Contains(pConteudo.ToUpper()) 
                        orderby o.Descricao
                        select o;
 
@@ -162,7 +162,7 @@ namespace TELVOVIO.CalcOper.DML
             else
             {
                 return (from o in this 
-                        where o.Descricao.ToUpper().Contains(pConteudo.ToUpper()) 
+                        where (o.Descricao ?? string.Empty).ToUpper().Contains(pConteudo.ToUpper()) 
                         orderby o.Descricao 
                         select o).Count();
             }

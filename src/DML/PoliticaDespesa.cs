@@ -64,15 +64,13 @@ namespace TELVOVIO.CalcOper.DML
         #region Métodos
 
         /// <summary>
-        /// Reads the field, not the Itens property, so this throws if itens was never set or read
-        /// through Itens. Returns the position of the first item whose Item equals pItem, or -1
-        /// when none does.
+        /// Returns the position of the first item whose Item equals pItem, or -1 when none does.
         /// </summary>
         public int RetornarIndicePolitica(int pItem)
         {
-            for (int i = 0; i < itens.Count; i++)
+            for (int i = 0; i < Itens.Count; i++)
             {
-                if (itens[i].Item == pItem)
+                if (Itens[i].Item == pItem)
                 {
                     return i;
                 }
@@ -127,11 +125,9 @@ namespace TELVOVIO.CalcOper.DML
             o.dataCadastro = dataCadastro;
             o.possuiComissaoHistoricoFinanceiro = possuiComissaoHistoricoFinanceiro;
 
-            // Builds a fresh collection rather than sharing the reference. Like
-            // RetornarIndicePolitica, it enumerates the field directly and so needs itens to be
-            // non-null.
+            // Builds a fresh collection rather than sharing the reference.
             o.itens = new ItensPoliticaDespesa();
-            foreach (ItemPoliticaDespesa item in itens)
+            foreach (ItemPoliticaDespesa item in Itens)
             {
                 o.itens.Add((ItemPoliticaDespesa)item.Clone());
             }

@@ -753,11 +753,12 @@ namespace TELVOVIO.CalcOper.DML
         /// <returns>Quantidade de meses do periodo</returns>
         public static int ConverterTiposPeriodicidadeVencimentoNumero(TiposPeriodicidadeVencimento pTipo)
         {
-            // Only Trimestral, Semestral and Anual have a month count: Semestral gives 6, Anual
-            // gives 12. Mensal, Variavel, NaoDefinido and any other value all give 0. A caller
-            // that uses the result as a step or a divisor has to handle 0 itself.
+            // Mensal gives 1, Trimestral 3, Semestral 6 and Anual 12. Variavel, NaoDefinido and
+            // any other value give 0. A caller that uses the result as a step or a divisor has to
+            // handle 0 itself.
             switch (pTipo)
             {
+                case TiposPeriodicidadeVencimento.Mensal: return 1;
                 case TiposPeriodicidadeVencimento.Trimestral: return 3;
                 case TiposPeriodicidadeVencimento.Semestral: return 6;
                 case TiposPeriodicidadeVencimento.Anual: return 12;

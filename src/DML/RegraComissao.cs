@@ -162,11 +162,10 @@ namespace TELVOVIO.CalcOper.DML
             // SemFiltro for any position of 1 or more.
             string[] codigos = tipofiltrocomissao.Split(';');            
 
-            // The comparison is strict, so the element after the last ';' is never read. With
-            // "P;T;" (three elements) position 2 gives ValorTac, while with "P;T" position 2 gives
-            // SemFiltro. Position 0 or below passes this check and throws IndexOutOfRangeException
-            // on the next line.
-            if (codigos.Length > indexfaixa)
+            // Every element is read, with or without a trailing ';': "P;T;" and "P;T" both give
+            // ValorTac at position 2. Position 0 or below passes this check and throws
+            // IndexOutOfRangeException on the next line.
+            if (codigos.Length >= indexfaixa)
             { 
                 switch (codigos[indexfaixa - 1])
                 {

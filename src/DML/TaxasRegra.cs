@@ -285,12 +285,11 @@ namespace TELVOVIO.CalcOper.DML
             for (int i = 0; i < fp.Count; i++)
             {
                 valorTmp = -1;
-                // A single-value range, such as 12 to 12, contributes only when pQtdParcela is
-                // below it. An exact hit also gets pQtdParcela from the later branch, because with
-                // Inicial equal to Final it falls inside the range.
+                // A single-value range, such as 12 to 12, contributes when pQtdParcela is below it
+                // or equal to it.
                 if (fp[i].Inicial == fp[i].Final)
                 {
-                    if (pQtdParcela < fp[i].Inicial)
+                    if (pQtdParcela <= fp[i].Inicial)
                     {
                         valorTmp = fp[i].Inicial;
                     }

@@ -1,14 +1,13 @@
 namespace TELVOVIO.CalcOper.DML
 {
     /// <summary>
-    /// Isento and SaldoRefinReneg share the character ' ' (32), so they are the same value and
-    /// cannot be told apart; converting 32 back to a name gives only one of them.
+    /// Isento is the blank character ' '; each other base has a character of its own.
     /// </summary>
     public enum TipoValorBaseCalculoComissao
     {
         NaoDefinido = 0,
         Isento = ' ',
-        SaldoRefinReneg = ' ',
+        SaldoRefinReneg = 'S',
         ValorFinanciado = 'F',
         HistoricoFinanceiro = 'H',
         ValorLiberadoTotal = 'L',

@@ -283,13 +283,12 @@ namespace TELVOVIO.CalcOper.DML
 					Cd_ValorDspCms = VlrTc > VlrFinal ? VlrFim : VlrTc - VlrIni - Cd_RegDesp.VlrDeduc;										
 					break;
 				case TclDespCms.C_ZeroOuVlrTcOuVlrFinalxVlrPrc:
-					// A fee exactly equal to VlrIni or VlrFim matches no branch and keeps the
-					// prior value.
+					// A fee equal to VlrIni or VlrFim is inside the range.
 					if (VlrTc < VlrIni)
 					{
 						Cd_ValorDspCms = 0;
 					}
-					else if ((VlrTc > VlrIni) && (VlrTc < VlrFim))
+					else if ((VlrTc >= VlrIni) && (VlrTc <= VlrFim))
 					{
 						Cd_ValorDspCms = VlrTc;
 						
@@ -301,7 +300,7 @@ namespace TELVOVIO.CalcOper.DML
 					}
 					break;
 				case TclDespCms.C_VlrTacMenos50pVlrIniOuZeroOuCalc:
-					if ((VlrTc > VlrIni) && (VlrTc < VlrFim))
+					if ((VlrTc >= VlrIni) && (VlrTc <= VlrFim))
 					{
 						// For example fee 300 with range 200 to 500 gives 300 - 100 = 200.
 						Cd_ValorDspCms = VlrTc - 0.5 * VlrIni;				

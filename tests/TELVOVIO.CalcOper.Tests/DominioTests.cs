@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Threading;
+using TELVOVIO.CalcOper.BLL;
 using TELVOVIO.CalcOper.DML;
 using TELVOVIO.Modulos.DML;
 using Xunit;
@@ -50,6 +51,8 @@ namespace TELVOVIO.CalcOper.Tests
 
             Assert.True(faixas.VerificaTaxaDentroFaixa(dia, 0, TiposMetodoParaCalculo.CarenciaVariavel_TaxaVariavel, 2.50004));
             Assert.False(faixas.VerificaTaxaDentroFaixa(dia, 0, TiposMetodoParaCalculo.CarenciaVariavel_TaxaVariavel, 2.5001));
+            // Depois da última validade não há faixa em vigor.
+            Assert.False(faixas.VerificaTaxaDentroFaixa(new DateTime(2025, 1, 1), 0, TiposMetodoParaCalculo.CarenciaVariavel_TaxaVariavel, 2.0));
         }
 
         [Fact]
@@ -157,6 +160,8 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(4, origens.Count);
             Assert.Equal("F1", origens.RetornaCodigoOrigem(TiposOrigem.Faturamento));
             Assert.Equal("R2", origens[0].Codigo);
+            // A origem incluída não tem descrição.
+            Assert.Equal(2, origens.OrigensPaginadaQtd("loja", "Descricao"));
             origens[3].Descricao = "Banco";
 
             Assert.Equal(new[] { "C9", "F1" }, origens.OrigensPaginada(" ", "Codigo", 2, 1).ConvertAll(o => o.Codigo));
@@ -164,6 +169,42 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(new[] { "Loja Norte" }, origens.OrigensPaginada("loja", "Descricao", 5, 1).ConvertAll(o => o.Descricao));
             Assert.Equal(4, origens.OrigensPaginadaQtd("", "Codigo"));
             Assert.Equal(2, origens.OrigensPaginadaQtd("LOJA", null));
+        }
+
+        [Fact]
+        public void PoliticaDespesa_ItensNaoLidos_CloneEPercentualMinimoDoItemEControle()
+        {
+            Assert.Equal(-1, new PoliticaDespesa().RetornarIndicePolitica(1));
+            Assert.Empty(((PoliticaDespesa)new PoliticaDespesa().Clone()).Itens);
+
+            PoliticaDespesa politica = new PoliticaDespesa();
+            politica.Itens.Add(new ItemPoliticaDespesa { Item = 1, Controle = 2, PercentualMinimo1Parcela = 10 });
+            politica.Itens.Add(new ItemPoliticaDespesa { Item = 3, Controle = 2, PercentualMinimo1Parcela = 30 });
+            PoliticaDespesa copia = (PoliticaDespesa)politica.Clone();
+
+            Assert.Equal(30, copia.Itens.RetornarPercentualMinimoDespesa(3, 2));
+            Assert.Equal(0, copia.Itens.RetornarPercentualMinimoDespesa(3, 9));
+        }
+
+        [Fact]
+        public void Despesas_RetornarControle_DoTipoPedido()
+        {
+            Despesas despesas = new Despesas
+            {
+                new Despesa { Item = 1, ItemControle = 11, TipoCalculo = JDEnum.TipoCalculoDespesa.QtdeConfigurada },
+                new Despesa { Item = 2, ItemControle = 22, TipoCalculo = JDEnum.TipoCalculoDespesa.ValorFixo_TC }
+            };
+
+            despesas.RetornarControle(JDEnum.TipoCalculoDespesa.ValorFixo_TC, out int item, out int controle);
+
+            Assert.Equal(new[] { 2, 22 }, new[] { item, controle });
+        }
+
+        [Fact]
+        public void Regra_PeriodicidadeMensalEmMeses_EBasesDeComissaoDistintas()
+        {
+            Assert.Equal(1, Regra.ConverterTiposPeriodicidadeVencimentoNumero(TiposPeriodicidadeVencimento.Mensal));
+            Assert.NotEqual(TipoValorBaseCalculoComissao.Isento, TipoValorBaseCalculoComissao.SaldoRefinReneg);
         }
 
         [Fact]
@@ -181,6 +222,14 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal("Termo", dt.Rows[1]["Cod_DesContrato"]);
             Assert.Equal("1", dt.Rows[1]["QtdeVias"]);
+        }
+
+        [Fact]
+        public void BoAmbiente_DataHoraDoSistema_ComAHoraDoDia()
+        {
+            DateTime antes = DateTime.Now;
+
+            Assert.InRange(BoAmbiente.DTHRSever, antes, DateTime.Now);
         }
 
         [Fact]

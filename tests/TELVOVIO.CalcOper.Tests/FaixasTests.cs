@@ -38,6 +38,29 @@ namespace TELVOVIO.CalcOper.Tests
         {
             Assert.True(FaixaTaxas.ConverterFaixaTaxas("1-3;2-5").VerificarExistenciaTaxaDuplicada());
             Assert.False(FaixaTaxas.ConverterFaixaTaxas("1-2;3-5").VerificarExistenciaTaxaDuplicada());
+            // Uma faixa anterior que contém a seguinte.
+            Assert.True(FaixaTaxas.ConverterFaixaTaxas("1-5;2-3").VerificarExistenciaTaxaDuplicada());
+        }
+
+        [Fact]
+        public void TaxasRegra_QtdMinimaPossivel_FaixaDeUmSoValor()
+        {
+            TaxasRegra taxas = new TaxasRegra();
+            TaxaRegra taxa = new TaxaRegra();
+            taxa.FaixaParcela.Add(new FaixaParcela { Inicial = 12, Final = 12 });
+            taxas.Add(taxa);
+
+            Assert.Equal(12, taxas.RetornarQtdMinimaParcelaPossivel(12));
+            Assert.Equal(12, taxas.RetornarQtdMinimaParcelaPossivel(6));
+            Assert.Equal(-1, taxas.RetornarQtdMinimaParcelaPossivel(13));
+        }
+
+        [Fact]
+        public void RegraComissao_TipoFiltro_UltimaFaixaSemSeparadorFinal()
+        {
+            Assert.Equal(TipoFiltroComissao.ValorTac, RegraComissao.RetornarTipoFiltroComissao("P;T", 2));
+            Assert.Equal(TipoFiltroComissao.Plano, RegraComissao.RetornarTipoFiltroComissao("P", 1));
+            Assert.Equal(TipoFiltroComissao.SemFiltro, RegraComissao.RetornarTipoFiltroComissao("P", 2));
         }
 
         [Fact]
