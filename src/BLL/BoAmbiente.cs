@@ -28,11 +28,11 @@ namespace TELVOVIO.CalcOper.BLL
         }
 
         /// <summary>
-        /// Returns only today's local date, so DTHRSever carries a midnight time of day.
+        /// Returns the current local date and time of day.
         /// </summary>
         public static DateTime ObterDataHoraSistema()
         {
-            return DateTime.Now.Date;
+            return DateTime.Now;
         }
     }
 }

@@ -587,10 +587,13 @@ namespace TELVOVIO.CalcOper.BLL
                                     //Implementa a regra implicita onde o valor da liberacao principal eh o valor a ser considerado
                                     //na hora de somar as liberacoes
                                     HistoricosFinanceiros v_nova = new HistoricosFinanceiros();
-                                    // Index 0 is read without a count check. If no liberation
-                                    // matches the document type, this throws an
-                                    // ArgumentOutOfRangeException.
-                                    v_nova.Add(v_historicosTipoDocLib[0]);
+                                    // With no liberation of the document type there is no
+                                    // principal liberation to take.
+                                    if (v_historicosTipoDocLib.Count > 0)
+                                    {
+                                        v_nova.Add(v_historicosTipoDocLib[0]);
+                                        v_historicosTipoDocLib.RemoveAt(0);
+                                    }
 
                                     double v_valordespesa = 0;
 
@@ -598,7 +601,6 @@ namespace TELVOVIO.CalcOper.BLL
                                     // with the same Item are summed through SomaTarifasHistFin,
                                     // which returns 0.
                                     v_despesaCalcOper.addCalcDesp(new TELVOVIO.Calc.CalcValorFixo(v_valordespesa, v_regra));
-                                    v_historicosTipoDocLib.RemoveAt(0);
                                     v_indicedespesaliberacoes = v_regra.Item;
                                 }
 
@@ -737,9 +739,8 @@ namespace TELVOVIO.CalcOper.BLL
                     //Habilita a validação da TC na politica, se ela existir
                     if (indicePoliticaDespesaTC >= 0)
                     {
-                        // pCliente is dereferenced without a null check here, unlike in the normal
-                        // policy path.
-                        if (!ValidarCobrancaDespesa(((DespesaPadrao)(pDespesas[i])).TipoCalculo, pCliente.CpfCnpj,
+                        // Without a client the TC is charged, as in the normal policy path.
+                        if (pCliente != null && !ValidarCobrancaDespesa(((DespesaPadrao)(pDespesas[i])).TipoCalculo, pCliente.CpfCnpj,
                                                     pPoliticaDespesas.Itens[indicePoliticaDespesaTC].IntervaloCobranca, pDtBase))
                         {
                             //valida se esta despesa existia na simulacao anterior
@@ -1342,6 +1343,9 @@ namespace TELVOVIO.CalcOper.BLL
             case TipoIOC.valorfixo:
                 return ClIoc.ClValorFixo;
 
+            case TipoIOC.NaoCalcular:
+                return ClIoc.ClNaoCalcular;
+
             default:
                 ErroAut.GerarErroAut(90500044);
 
@@ -1556,7 +1560,7 @@ namespace TELVOVIO.CalcOper.BLL
                 despesaCalculada.TipoDespesa.Codigo = pCalcOper.Despesa[i].RegraPolitica.Tipo;
                 despesaCalculada.TipoDespesa.Descricao = pCalcOper.Despesa[i].RegraPolitica.Descricao;
                 despesaCalculada.TipoCalculo = JDEnum.ConverterTipoCalculo(pCalcOper.Despesa[i].RegraPolitica.TipoCalculo);
-                despesaCalculada.TipoCalculoOriginal = JDEnum.ConverterTipoCalculo(pCalcOper.Despesa[i].RegraPolitica.TipoCalculo);
+                despesaCalculada.TipoCalculoOriginal = JDEnum.ConverterTipoCalculo(pCalcOper.Despesa[i].RegraPolitica.TipoCalculoOriginal);
                 despesaCalculada.TipoIntervaloCobranca = JDEnum.ConverterTipoIntervaloCobrancaDesp(pCalcOper.Despesa[i].RegraPolitica.TipoIntervaloCobranca);
 
                 despesaCalculada.Exibe = (TipoExibeDespesa)pCalcOper.Despesa[i].RegraPolitica.Exibe;

@@ -91,14 +91,8 @@ namespace TELVOVIO.CalcOper.BLL
 
         private Simulacao CalcularInterno(ValorMeta pValorMeta, Produto pProduto, Regra pRegra, Cliente pCliente, CondicoesFinanciamento pCondicoesFinanciamento, PoliticaDespesa pPoliticaDespesas, OrigensAuxiliares pOrigens, JDProp.Liberacoes pLiberacaoes, TiposCalculoTxCetAm pTipoCalculoTxCet, TipoCadastroProposta pTipoCadastroProposta, bool pUsarTaxaEspecial, bool pCobrarTC_PAN)
         {
-            // Verifica tipo de Pessoa
+            // Verifica tipo de Pessoa: a do produto, com ou sem cliente informado.
             TipoPessoa tpPessoa = pProduto.Condicoes.TipoPessoa;
-            // Any supplied client makes the IOF rule use individual-person rates, overriding the
-            // product's person type.
-            if (pCliente != null)
-            {
-                tpPessoa = TipoPessoa.Fisica;
-            }
 
             int vezes = 1;
             int totalCalc = 1;
@@ -568,10 +562,12 @@ namespace TELVOVIO.CalcOper.BLL
             }
 
             // Without a base date, it is set from the day returned by L_PUC for the unset value
-            // plus the rule's base-date days, counted by DiaUtil.L_SomaDUC.
+            // (today's business day) plus the rule's base-date days, counted by DiaUtil.L_SomaDUC.
+            // The calculation already holds the unset date, so it takes the new one too.
             if (pCondicoesFinanciamento.DataBase == DateTime.MinValue)
             {
                 pCondicoesFinanciamento.DataBase = DiaUtil.L_SomaDUC(DiaUtil.L_PUC(pCondicoesFinanciamento.DataBase), pRegra.Principal.DiasDataBase);
+                objCalcOper.DtBase = pCondicoesFinanciamento.DataBase;
             }
 
             // A zero instalment count forces the variable-rate method on the rule object itself,

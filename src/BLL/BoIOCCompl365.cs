@@ -348,12 +348,13 @@ namespace TELVOVIO.CalcOper.BLL
         /// <param name="pObjCalculo">Objeto referente ao cálculo de proposta.</param>
         public void CalcularIOCPrincipalTotal(double pValorPrincipalTotal, Calc.CalcOper pObjCalculo)
         {
-            // The caller's calculation object is borrowed. These four values are saved and
-            // restored at the end, but TxJurosCL stays changed afterwards.
+            // The caller's calculation object is borrowed. These five values are saved and
+            // restored at the end.
             double vlrSol = pObjCalculo.VlrSol;
             double vlrParc = pObjCalculo.VlrParc;
             double prIsentoIoc = pObjCalculo.IOC.PrIsentoIoc;
             double prIsentoIocAdic = pObjCalculo.IOC.PrIsentoIocAdic;
+            double txJurosCL = pObjCalculo.TxJurosCL;
 
             double vlrPrincParcReneg = this.operacoes.SomarValorPrincipalParcelas();
 
@@ -393,6 +394,7 @@ namespace TELVOVIO.CalcOper.BLL
             pObjCalculo.VlrParc = vlrParc;
             pObjCalculo.IOC.PrIsentoIoc = prIsentoIoc;
             pObjCalculo.IOC.PrIsentoIocAdic = prIsentoIocAdic;
+            pObjCalculo.TxJurosCL = txJurosCL;
         }
 
         /// <summary>

@@ -108,8 +108,8 @@ namespace TELVOVIO.CalcOper.BLL
                 for (int i = 0; i < pLiberacoes.Count; i++)
                 {
                     // A release larger than the whole target is handled by zeroing all such
-                    // releases and leaving only the first with its value minus the excess.
-                    // Example: 500 against a target of 300 with excess 200 leaves 300.
+                    // releases and leaving only the first with its value minus what is left of
+                    // the excess. Example: 500 and 400 against a target of 300 leave 300 and 0.
                     if (pLiberacoes[i].Valor > pValorTotalLiberado)
                     {
                         liberacoes.Add(pLiberacoes[i]);
@@ -120,9 +120,15 @@ namespace TELVOVIO.CalcOper.BLL
                 {
                     // Otherwise the excess is taken from the last release backwards, emptying
                     // releases until one can absorb what is left. Example: values 100 and 30 with
-                    // excess 50 become 80 and 0.
+                    // excess 50 become 80 and 0. Purchase and refinancing releases are skipped.
                     for (int i = pLiberacoes.Count - 1; i >= 0; i--)
                     {
+                        if (pTiposLiberacaoRefinReneg != null && pTiposLiberacaoRefinReneg.ContainsKey(pLiberacoes[i].Numero) &&
+                            (pTiposLiberacaoRefinReneg[pLiberacoes[i].Numero] == TipoLiberacaoRefinReneg.Compra || pTiposLiberacaoRefinReneg[pLiberacoes[i].Numero] == TipoLiberacaoRefinReneg.Refinanciamento))
+                        {
+                            continue;
+                        }
+
                         if (pLiberacoes[i].Valor >= diferenca)
                         {
                             pLiberacoes[i].Valor = Matemati.L_Round(pLiberacoes[i].Valor - diferenca, 2);
@@ -143,6 +149,10 @@ namespace TELVOVIO.CalcOper.BLL
                         if (i == 0)
                         {
                             valor = liberacoes[i].Valor;
+                        }
+                        else
+                        {
+                            diferenca = Matemati.L_Round(diferenca - liberacoes[i].Valor, 2);
                         }
                         liberacoes[i].Valor = 0;
                     }

@@ -931,10 +931,9 @@ namespace TELVOVIO.CalcOper.BLL
         #region Atributos
 
         /// <summary>
-        /// Static, so one value is shared by every instance and every thread. Codigo returns the
-        /// code of the most recent GerarErroAut call, not the code this instance was built with.
+        /// The code that GerarErroAut raised with this exception.
         /// </summary>
-        private static int codigo;
+        private int codigo;
 
         public int Codigo
         {
@@ -942,10 +941,10 @@ namespace TELVOVIO.CalcOper.BLL
         }
 
         /// <summary>
-        /// Static like codigo, and set together with it. It is null after GerarErroAut(int) and
-        /// holds the caller's array after GerarErroAut(int, String[]).
+        /// Set together with codigo. It is null after GerarErroAut(int) and holds the caller's
+        /// array after GerarErroAut(int, String[]).
         /// </summary>
-        private static string[] parametros;
+        private string[] parametros;
 
         public string[] Parametros
         {
@@ -962,9 +961,7 @@ namespace TELVOVIO.CalcOper.BLL
         /// </summary>
         public ErroAut(string pMsg)
         {
-            // GerarErroAut passes its formatted message here. The exception that escapes therefore
-            // carries CERRO_EXCEPTION at the base, and the specific code can only be read through
-            // the static Codigo.
+            // The exception that escapes carries CERRO_EXCEPTION at the base and no Codigo.
             throw new ErroAut(CERRO_EXCEPTION, pMsg);
         }
 
@@ -1024,7 +1021,7 @@ namespace TELVOVIO.CalcOper.BLL
                 case CERRO_LIB_CONTADV_OBRIGATORIO:
                     return String.Format("Informe o digito verificador da conta da liberação {0}", pAux[0]);
                 case CERRO_LIB_CONTA_OBRIGATORIO:
-                    return String.Format("Informe o tipo da conta da liberação {0}", pAux[0]);
+                    return String.Format("Informe a conta da liberação {0}", pAux[0]);
                 case CERRO_LIB_VALOR_OBRIGATORIO:
                     return String.Format("Informe o valor da liberação {0}", pAux[0]);
                 case CERRO_LIB_TPCONTA_OBRIGATORIO:
@@ -2804,18 +2801,15 @@ namespace TELVOVIO.CalcOper.BLL
         }
 
         /// <summary>
-        /// Throws, so it never returns. It records the code and clears parametros before throwing.
+        /// Throws, so it never returns. The exception carries the code, and no parametros.
         /// </summary>
         public static void GerarErroAut(int pCodErro)
         {
             // Three empty slots let messages with up to three placeholders format as blanks
             // instead of failing on a missing index.
             String[] fAux = new String[3] { String.Empty, String.Empty, String.Empty };
-            codigo = pCodErro;
-            parametros =  null;
-            // Goes through the string constructor, which rethrows with CERRO_EXCEPTION. The
-            // specific code is available only through the static codigo.
-            throw new ErroAut(DesErro(pCodErro, fAux));
+            // The base code is CERRO_EXCEPTION; the specific code is the exception's Codigo.
+            throw new ErroAut(CERRO_EXCEPTION, DesErro(pCodErro, fAux)) { codigo = pCodErro };
         }
 
         /// <summary>
@@ -2824,9 +2818,7 @@ namespace TELVOVIO.CalcOper.BLL
         /// </summary>
         public static void GerarErroAut(int pCodErro, String[] pAux)
         {
-            codigo = pCodErro;
-            parametros = pAux;
-            throw new ErroAut(DesErro(pCodErro, pAux));
+            throw new ErroAut(CERRO_EXCEPTION, DesErro(pCodErro, pAux)) { codigo = pCodErro, parametros = pAux };
         }
 
         /// <summary>

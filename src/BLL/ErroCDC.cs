@@ -510,9 +510,7 @@ namespace TELVOVIO.CalcOper.BLL
 
         /// <summary>
         /// Throws at once instead of building this instance, so the caller gets an exception coded
-        /// CERRO_EXCEPTION that carries pMsg as its text. GerarErroCdc relies on this path, which
-        /// means the code passed to the base is always CERRO_EXCEPTION. The specific code is kept
-        /// only in the static Codigo.
+        /// CERRO_EXCEPTION that carries pMsg as its text, and no Codigo.
         /// </summary>
         public ErroCDC(string pMsg) : base()
         {
@@ -528,24 +526,19 @@ namespace TELVOVIO.CalcOper.BLL
         }
 
         /// <summary>
-        /// Static field, so every instance and every thread shares it. It holds the code from the
-        /// most recent GerarErroCdc call, not the code of this particular exception.
+        /// The code that GerarErroCdc raised with this exception.
         /// </summary>
-        private static int codigo = 0;
-        /// <summary>
-        /// Reads the shared static value. A later GerarErroCdc call on any thread overwrites what
-        /// an earlier exception reports here.
-        /// </summary>
+        private int codigo = 0;
         public int Codigo
         {
             get { return codigo; }
         }
 
         /// <summary>
-        /// Static and shared like codigo. The one-argument GerarErroCdc sets it to null, and the
-        /// overload with parameters sets it to the array it receives.
+        /// Set with codigo. The one-argument GerarErroCdc leaves it null, and the overload with
+        /// parameters sets it to the array it receives.
         /// </summary>
-        private static string[] parametros = null;
+        private string[] parametros = null;
         public string[] Parametros
         {
             get { return parametros; }
@@ -1117,13 +1110,13 @@ namespace TELVOVIO.CalcOper.BLL
                     return $"Data de estorno não pode ser anterior a do ultimo lanc.:  {pAux[0]}.";
 
                 case CERRO_ESTORNOBAIXA_ESTMENORULTDSP:
-                    return "Data de estorno não pode ser anterior a da última despesa: DD/MM/AAAA.";
+                    return $"Data de estorno não pode ser anterior a da última despesa: {pAux[0]}.";
 
                 case CERRO_ESTORNOBAIXA_ESTMENORULTTAR:
-                    return "Data de estorno não pode ser anterior a da última tarifa : DD/MM/AAAA.";
+                    return $"Data de estorno não pode ser anterior a da última tarifa : {pAux[0]}.";
 
                 case CERRO_ESTORNOBAIXA_EFETDIASMAIORBAIXA:
-                    return "Data de efetivação não pode ser maior que '999' dias úteis após a data da baixa.";
+                    return $"Data de efetivação não pode ser maior que '{pAux[0]}' dias úteis após a data da baixa.";
 
                 case CERRO_ESTORNOBAIXA_EFETMAIORDTATUAL:
                     return "Data de efetivação não pode ser maior que data do sistema.";
@@ -1135,16 +1128,16 @@ namespace TELVOVIO.CalcOper.BLL
                     return $"Data de efetivação deve ser superior a data do ult.fecham ({pAux[0]}).";
 
                 case CERRO_ESTORNOBAIXA_EFETDIASMAIOREST:
-                    return "Data de efetivação não pode ser maior que '999' dias úteis após a data de estorno.";
+                    return $"Data de efetivação não pode ser maior que '{pAux[0]}' dias úteis após a data de estorno.";
 
                 case CERRO_ESTORNOBAIXA_EFETMENORULTEFE:
                     return "Data de efetivação não pode ser anterior a da ultima efetivação";
 
                 case CERRO_ESTORNOBAIXA_EFETMENORULTDSP:
-                    return "Data de efetivação não pode ser anterior a da última despesa: DD/MM/AAAA.";
+                    return $"Data de efetivação não pode ser anterior a da última despesa: {pAux[0]}.";
 
                 case CERRO_ESTORNOBAIXA_EFETMENORULTTAR:
-                    return "Data de efetivação não pode ser anterior a da última tarifa : DD/MM/AAAA.";
+                    return $"Data de efetivação não pode ser anterior a da última tarifa : {pAux[0]}.";
 
                 case CERRO_ESTORNOBAIXA_PARCCHEQUE:
                     return "Parcela possui cheque cadastrado. Necessário realizar devolução dos cheques.";
@@ -1508,9 +1501,7 @@ namespace TELVOVIO.CalcOper.BLL
                 case CERRO_PARCELA_SEM_MOVIMENTACAO_DECONTO_RAP:
                     return $"Parcela sem movimento de Baixa antecipada com Desconto de RAP.";
                 case CERRO_ULTIMA_PARCELA_MOVIMENTACAO_DECONTO_RAP:
-                    // This is an interpolated string, so the doubled braces produce the literal
-                    // text "{0}" in the output. pAux is not read here.
-                    return $"A parcela {{0}} é a última parcela do contrato.  Para fazer o cancelamento, utilizar a rotina de Cancelamento de movimentação.";
+                    return $"A parcela {pAux[0]} é a última parcela do contrato.  Para fazer o cancelamento, utilizar a rotina de Cancelamento de movimentação.";
                 case CERRO_PARCELA_POSTERIOR_MOVIMENTADA_DECONTO_RAP:
                     return $"Não será possível efetuar o cancelamento. Para concluir o cancelamento, as movimentações posteriores devem ser canceladas.";
                 case CERRO_PARCELA_MOVIMENTADA_DECONTO_RAP:
@@ -1669,26 +1660,17 @@ namespace TELVOVIO.CalcOper.BLL
         public static void GerarErroCdc(int pCodErro)
         {
             string[] lParams = new string[] { "", "", "" };
-            // Set before the throw, so the static Codigo reflects this call when a handler reads
-            // it.
-            codigo = pCodErro;
-            parametros = null;
-            // Never returns. The string-only constructor itself throws the CERRO_EXCEPTION-coded
-            // error whose text is this message.
-            throw new ErroCDC(DesErro(pCodErro, lParams));
+            // Never returns. The error is coded CERRO_EXCEPTION at the base; its Codigo is pCodErro.
+            throw new ErroCDC(CERRO_EXCEPTION, DesErro(pCodErro, lParams)) { codigo = pCodErro };
         }
         /// <summary>
         /// Same as the overload above, but the caller's array is used for the message and also
-        /// stored in the shared Parametros. It must be non-null and long enough for the chosen
+        /// kept in the exception's Parametros. It must be non-null and long enough for the chosen
         /// code's message.
         /// </summary>
         public static void GerarErroCdc(int pCodErro, string[] pAux)
         {
-            codigo = pCodErro;
-
-            parametros = pAux;
-
-            throw new ErroCDC(DesErro(pCodErro, pAux));
+            throw new ErroCDC(CERRO_EXCEPTION, DesErro(pCodErro, pAux)) { codigo = pCodErro, parametros = pAux };
         }
         /// <summary>
         /// True only when pUF exactly matches a TipoUF member name. The match is case-sensitive, so

@@ -55,6 +55,15 @@ namespace TELVOVIO.CalcOper.Tests
         }
 
         [Fact]
+        public void CalcularIOCParcelas_NaoCalcular_IocZerado()
+        {
+            Dictionary<int, double> ioc = new BoCalcProp().CalcularIOCParcelas(DuasParcelas(Base2016), TipoIOC.NaoCalcular, TipoPessoa.PessoaFisica,
+                                                                               Base2016, 2000, 1, 0, 0);
+
+            Assert.Equal(new[] { 0.0, 0.0 }, ioc.Values);
+        }
+
+        [Fact]
         public void CalcularIOCParcelas_PessoaNemFisicaNemJuridica_Erro90500064()
         {
             ErroAut erro = Assert.Throws<ErroAut>(() => new BoCalcProp().CalcularIOCParcelas(DuasParcelas(Base2016), TipoIOC.sempre, (TipoPessoa)99,
@@ -181,6 +190,26 @@ namespace TELVOVIO.CalcOper.Tests
             // Só as faixas de 3000 contam: 30 sobe ao mínimo 40; 5% de 3000 = 150 desce ao máximo 90.
             Assert.Equal(130, despesa.ValorCalculado, 2);
             Assert.Equal(7, despesa.RegraPolitica.Codigo);
+        }
+
+        [Theory]
+        [InlineData(TclDespCms.C_ZeroOuVlrTcOuVlrFinalxVlrPrc, 100, 100)]
+        [InlineData(TclDespCms.C_ZeroOuVlrTcOuVlrFinalxVlrPrc, 500, 500)]
+        [InlineData(TclDespCms.C_VlrTacMenos50pVlrIniOuZeroOuCalc, 100, 50)]
+        public void Comissao_TarifaNosLimitesDaFaixa_ContaComoDentroDaFaixa(TclDespCms pTipo, double pTarifa, double pComissao)
+        {
+            TELVOVIO.Calc.CalcOper calc = new TELVOVIO.Calc.CalcOper { VlrSol = 3000 };
+            calc.TAC.addCalcDesp(new CalcValorFixo(pTarifa, new RegraPoliticaDespesa()));
+            calc.TAC.Calcular();
+            ParamCalcComi param = new ParamCalcComi { TpClcCms = pTipo, TpBaseClc = TTpBaseClcCms.C_BVlrFin };
+            param.Faixa[0].FxIni = 100;
+            param.Faixa[0].FxFim = 500;
+            TpDspCms comissao = new TpDspCms(calc, param);
+
+            comissao.Calcular();
+
+            // Faixa de 100 a 500: a tarifa nos limites fica dentro dela.
+            Assert.Equal(pComissao, comissao.ValorCalculado, 2);
         }
     }
 }

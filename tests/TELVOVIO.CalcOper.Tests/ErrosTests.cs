@@ -6,9 +6,6 @@ using TELVOVIO.CalcOper.DML;
 using TELVOVIO.Util;
 using Xunit;
 
-// ErroAut e ErroCDC guardam o código do último erro em campo estático: testes em paralelo o trocariam.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace TELVOVIO.CalcOper.Tests
 {
     public class ErrosTests
@@ -32,9 +29,13 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(new[] { "3" }, erro.Parametros);
             Assert.Equal(ErroAut.CERRO_EXCEPTION, erro.CodErro);
 
-            erro = Assert.Throws<ErroAut>(() => ErroAut.GerarErroAut(ErroAut.CERRO_LIB_BANCO_INVALIDO));
-            Assert.Equal("Banco inválido. Liberação: ", erro.Message);
-            Assert.Null(erro.Parametros);
+            ErroAut outro = Assert.Throws<ErroAut>(() => ErroAut.GerarErroAut(ErroAut.CERRO_LIB_BANCO_INVALIDO));
+            Assert.Equal("Banco inválido. Liberação: ", outro.Message);
+            Assert.Null(outro.Parametros);
+            // Cada erro guarda o seu código e os seus parâmetros.
+            Assert.Equal(new[] { "3" }, erro.Parametros);
+            Assert.Throws<ErroAut>(() => ErroAut.GerarErroAut(ErroAut.CERRO_CPF_INVALIDO));
+            Assert.Equal(ErroAut.CERRO_LIB_BANCO_INVALIDO, erro.Codigo);
         }
 
         [Fact]
@@ -98,8 +99,11 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(ErroCDC.CERRO_EXCEPTION, erro.CodErro);
             Assert.Null(erro.Parametros);
 
-            erro = Assert.Throws<ErroCDC>(() => ErroCDC.GerarErroCdc(ErroCDC.CERRO_VALOR_BENS_MAIOR_FINANCIAMENTO, new[] { "1", "2" }));
-            Assert.Equal(new[] { "1", "2" }, erro.Parametros);
+            ErroCDC outro = Assert.Throws<ErroCDC>(() => ErroCDC.GerarErroCdc(ErroCDC.CERRO_VALOR_BENS_MAIOR_FINANCIAMENTO, new[] { "1", "2" }));
+            Assert.Equal(new[] { "1", "2" }, outro.Parametros);
+            // Cada erro guarda o seu código e os seus parâmetros.
+            Assert.Equal(ErroCDC.CERRO_NCLC, erro.Codigo);
+            Assert.Null(erro.Parametros);
         }
 
         [Fact]

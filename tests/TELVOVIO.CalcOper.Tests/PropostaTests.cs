@@ -62,9 +62,9 @@ namespace TELVOVIO.CalcOper.Tests
                 return this;
             }
 
-            public Simulacao Calcular(ValorMeta pMeta)
+            public Simulacao Calcular(ValorMeta pMeta, Cliente pCliente = null)
             {
-                return new BoCalcPropEmpr().Calcular(pMeta, Produto, Regra, null, Condicoes, Politica, new OrigensAuxiliares(), Liberacoes, TiposCalculoTxCetAm.Base360);
+                return new BoCalcPropEmpr().Calcular(pMeta, Produto, Regra, pCliente, Condicoes, Politica, new OrigensAuxiliares(), Liberacoes, TiposCalculoTxCetAm.Base360);
             }
         }
 
@@ -93,6 +93,18 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(new DateTime(2024, 4, 1), sim.Vencimento1oData);
             Assert.Equal(new DateTime(2025, 3, 1), sim.VencimentoUltimoData);
             Assert.Equal(2, sim.Taxa.Ap.Mes, 2);
+        }
+
+        [Fact]
+        public void SemDataBase_VencimentosAPartirDoDiaUtilDeHoje()
+        {
+            Proposta proposta = new Proposta();
+            proposta.Condicoes.DataBase = DateTime.MinValue;
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.InRange(sim.DataBase, DateTime.Today, DateTime.Today.AddDays(2));
+            Assert.Equal(sim.DataBase.AddMonths(1), sim.Vencimento1oData);
         }
 
         [Fact]
@@ -152,6 +164,18 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.InRange(ValorPresente(sim, 2) - sim.ValorPrincipal, -0.06, 0.06);
         }
 
+        [Fact]
+        public void Iof_ProdutoPessoaJuridicaComCliente_AliquotaDaPessoaJuridica()
+        {
+            Proposta proposta = new Proposta();
+            proposta.Produto.Condicoes.TipoPessoa = TipoPessoa.PessoaJuridica;
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela, new Cliente());
+
+            // 0,0041% ao dia para a pessoa jurídica.
+            Assert.All(sim.Parcelas, p => Assert.Equal(Math.Round(p.PrincipalParcela * (0.000041 * Math.Min(p.Prazo, 365) + 0.0038), 2), p.IOCParcela, 2));
+        }
+
         [Theory]
         [InlineData(TipoCalculoDespesa.ValorFixo, 500, true)]                  // financiada: sobe o principal
         [InlineData(TipoCalculoDespesa.PorcentagemValorFinanciado, 2, false)]  // só debitada: desce o líquido
@@ -165,6 +189,33 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(pFinancia ? 10000 : 10000 - despesa, sim.ValorLiquido, 2);
             Assert.InRange(ValorPresente(sim, 2) - sim.ValorPrincipal, -0.06, 0.06);
             Assert.True(sim.Taxa.Cet.Mes > sim.Taxa.Cl.Mes + 0.3, sim.Taxa.Cet.Mes.ToString());
+        }
+
+        [Fact]
+        public void RecalculoDaTC_SemCliente_CobraATCPeloValorAnterior()
+        {
+            Proposta proposta = new Proposta().Despesa(TipoCalculoDespesa.ValorFixo_TC, 0, true, true);
+            proposta.Condicoes.Despesas.RecalculoValidacaoTC = true;
+            proposta.Condicoes.Despesas.Add(new DespesaPadrao { TipoCalculo = TipoCalculoDespesa.ValorFixo_TC, Valor = 50, Financia = true, Debita = true });
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.Equal(50, sim.Despesas[0].Valor);
+            Assert.Equal(10050 + sim.IOC.Valor, sim.ValorPrincipal, 2);
+        }
+
+        [Fact]
+        public void TarifaPorTipoDeLiberacao_SemLiberacaoDoTipo_TarifaZerada()
+        {
+            Proposta proposta = new Proposta().Despesa(TipoCalculoDespesa.TarifaCadastroLiberacaoNaoNormal, 0, true, true);
+            proposta.Politica.Itens[0].Elegibilidade.UtilizaTipoLiberacao = true;
+            proposta.Politica.Itens[0].Elegibilidade.Liberacao = TiposDocumento.Doc;
+            proposta.Liberacoes.Add(new Liberacao { Numero = 1, Valor = 10000 });
+
+            Simulacao sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.Equal(0, sim.Despesas[0].Valor);
+            Assert.Equal(10000 + sim.IOC.Valor, sim.ValorPrincipal, 2);
         }
 
         [Fact]
@@ -236,6 +287,14 @@ namespace TELVOVIO.CalcOper.Tests
             Assert.Equal(6000, proposta.Liberacoes[0].Valor);
             Assert.Equal(sim.ValorLiquido - 6000, proposta.Liberacoes[1].Valor, 2);
             Assert.Equal(2, sim.Taxa.Cl.Mes, 4);
+
+            // Duas liberações acima do líquido: a primeira fica com o líquido, a segunda zera.
+            proposta.Liberacoes[0].Valor = 12000;
+            proposta.Liberacoes[1].Valor = 11000;
+            sim = proposta.Calcular(ValorMeta.ValorParcela);
+
+            Assert.Equal(sim.ValorLiquido, proposta.Liberacoes[0].Valor, 2);
+            Assert.Equal(0, proposta.Liberacoes[1].Valor);
         }
 
         [Theory]
