@@ -62,7 +62,7 @@ namespace TELVOVIO.CalcOper.DAL
         /// <returns>true se não gerou erro</returns>
         public bool GravarRegistro(string pRequisicao, ref object[] pChave, object pUsuario)
         {
-            int objErro = 0;
+            int codigoErro = 0;
             // Audit data is attached only when a web request, its session and a
             // "Session.Auditoria" entry all exist. Outside a request, such as batch or test code,
             // the command runs without audit data.
@@ -71,18 +71,18 @@ namespace TELVOVIO.CalcOper.DAL
                 TELVOVIO.Modulos.DML.Auditoria auditoria = (TELVOVIO.Modulos.DML.Auditoria)HttpContext.Current.Session["Session.Auditoria"];
                 // The audited overload takes an explicit timeout, so CMD_TIMEOUT (600) applies
                 // here.
-                objErro = dados.ExecuteCmd(pRequisicao, ref pChave, this.CMD_TIMEOUT, auditoria);
+                codigoErro = dados.ExecuteCmd(pRequisicao, ref pChave, this.CMD_TIMEOUT, auditoria);
             }
             else
             {
-                objErro = dados.ExecuteCmd(pRequisicao, ref pChave);
+                codigoErro = dados.ExecuteCmd(pRequisicao, ref pChave);
             }
             // Zero is the only success code.
-            if (objErro == 0)
+            if (codigoErro == 0)
                 return true;
             else
             {
-                ErroCDC.GerarErroCdc(objErro);
+                ErroCDC.GerarErroCdc(codigoErro);
                 return false;
             }
         }

@@ -89,7 +89,7 @@ namespace TELVOVIO.CalcOper.DAL
         /// </summary>
         public RegrasComissao Consultar(string codigoCarteira, string codigoModalidade, TabelaFinanciamento tabelaFinanciamento, int idadeCliente, DateTime database, DateTime dataReferencia, string codigoBackoffice, TELVOVIO.Modulos.DML.TipoDeOperacaoProposta pTipoOperacao, string codigoProduto, string codigoConvenio, OrigensAuxiliares codigosOrigens)
         {
-            RegrasComissao strTaxaJuros = new RegrasComissao();
+            RegrasComissao regrasComissao = new RegrasComissao();
 
             object[] Chave = RetornarListaCampos(codigoCarteira, codigoModalidade, tabelaFinanciamento, idadeCliente, database, dataReferencia, codigoBackoffice, pTipoOperacao, codigoProduto, codigoConvenio, codigosOrigens).ToArray();
 
@@ -101,8 +101,8 @@ namespace TELVOVIO.CalcOper.DAL
                 // MSGERRO, and only its first row is read.
                 if (ds.Tables[0].Columns.Contains("CODERRO"))
                 {
-                    strTaxaJuros.CodigoErro = ds.Tables[0].Rows[0]["CODERRO"].ToString();
-                    strTaxaJuros.MensagemErro = ds.Tables[0].Rows[0]["MSGERRO"].ToString();
+                    regrasComissao.CodigoErro = ds.Tables[0].Rows[0]["CODERRO"].ToString();
+                    regrasComissao.MensagemErro = ds.Tables[0].Rows[0]["MSGERRO"].ToString();
                 }
                 else
                 {
@@ -181,12 +181,12 @@ namespace TELVOVIO.CalcOper.DAL
                         // is HistoricoFinanceiro.
                         regraComissao.PossuiComissaoHistFin = regraComissao.TipoValorBaseCalculo == DML.TipoValorBaseCalculoComissao.HistoricoFinanceiro;
 
-                        strTaxaJuros.Add(regraComissao);
+                        regrasComissao.Add(regraComissao);
                     }
                 }
             }
 
-            return strTaxaJuros;
+            return regrasComissao;
         }
         #endregion
     }
