@@ -18,7 +18,6 @@ namespace TELVOVIO.CalcOper.DML
         public int Localizar(int pNumeroParcela)
         {
             // Returns the first match, or -1 when the number is absent or the list is empty.
-            int ind = -1;
             for (int i = 0; i < this.Count; i++)
             {
                 if (this[i].NumeroParcela == pNumeroParcela)
@@ -26,7 +25,7 @@ namespace TELVOVIO.CalcOper.DML
                     return i;
                 }
             }
-            return ind;
+            return -1;
         }
 
         /// <summary>

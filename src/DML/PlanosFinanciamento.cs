@@ -64,16 +64,16 @@ namespace TELVOVIO.CalcOper.DML
 		/// <summary>
 		/// Localiza o índice do Financiamento para a Quantidade de parcelas
 		/// </summary>
-		/// <param name="cQuantidadeParcela">Quantidade de parcelas</param>
+		/// <param name="pQuantidadeParcela">Quantidade de parcelas</param>
 		/// <returns>Index do objeto para quantidade de parcelas</returns>
-		public int LocalizarIndexParc(int cQuantidadeParcela)
+		public int LocalizarIndexParc(int pQuantidadeParcela)
 		{
             int index = -1;
 			// The loop does not stop at a match, so when several plans share the same count, the
 			// index of the last one is returned.
 			for (int i = 0; i < this.Count; i++)
 			{
-				if (this[i].QuantidadeParcela == cQuantidadeParcela)
+				if (this[i].QuantidadeParcela == pQuantidadeParcela)
 				{
 					index = i;
 				}
@@ -87,16 +87,16 @@ namespace TELVOVIO.CalcOper.DML
         /// <summary>
         /// Localiza o indexador para faixa de parcelas informado
         /// </summary>
-        /// <param name="cQuantidadeParcela">Quantidade de parcelas para localizar o indexador</param>
+        /// <param name="pQuantidadeParcela">Quantidade de parcelas para localizar o indexador</param>
         /// <returns>Index do objeto para a faixa de quantidade de parcelas</returns>
-        public int LocalizarIndexParcFaixa(int cQuantidadeParcela)
+        public int LocalizarIndexParcFaixa(int pQuantidadeParcela)
         {
             for (int i = 0; i < this.Count; i++)
             {
                 // Both bounds are inclusive. For example, a plan from 12 to 24 matches 12, 18 and
                 // 24. The first matching plan wins when ranges overlap. A plan whose final value
                 // is lower than its start never matches.
-                if (this[i].QuantidadeParcela <= cQuantidadeParcela && this[i].QuantidadeParcelaFinal >= cQuantidadeParcela)
+                if (this[i].QuantidadeParcela <= pQuantidadeParcela && this[i].QuantidadeParcelaFinal >= pQuantidadeParcela)
                 {
                     this.IndiceLocalizado = i;
                     return i;

@@ -83,9 +83,9 @@ namespace TELVOVIO.CalcOper.DML
         /// <summary>
         /// Unknown enum values are stored as "A", so they come back as Ativo.
         /// </summary>
-        public static string ConverterStatusPoliticaDespesa(StatusPoliticaDespesa pItem)
+        public static string ConverterStatusPoliticaDespesa(StatusPoliticaDespesa pStatus)
         {
-            switch (pItem)
+            switch (pStatus)
             {
                 case StatusPoliticaDespesa.Ativo:
                     return "A";
@@ -100,9 +100,9 @@ namespace TELVOVIO.CalcOper.DML
         /// Matching is case-sensitive; any code other than "A" or "I", including null, reads as
         /// Ativo.
         /// </summary>
-        public static StatusPoliticaDespesa ConverterStatusPoliticaDespesa(string pItem)
+        public static StatusPoliticaDespesa ConverterStatusPoliticaDespesa(string pStatus)
         {
-            switch (pItem)
+            switch (pStatus)
             {
                 case "A":
                     return StatusPoliticaDespesa.Ativo;
@@ -117,21 +117,21 @@ namespace TELVOVIO.CalcOper.DML
 
         public object Clone()
         {
-            PoliticaDespesa o = new PoliticaDespesa();
+            PoliticaDespesa copia = new PoliticaDespesa();
 
-            o.codigo = codigo;
-            o.descricao = descricao;
-            o.status = status;
-            o.dataCadastro = dataCadastro;
-            o.possuiComissaoHistoricoFinanceiro = possuiComissaoHistoricoFinanceiro;
+            copia.codigo = codigo;
+            copia.descricao = descricao;
+            copia.status = status;
+            copia.dataCadastro = dataCadastro;
+            copia.possuiComissaoHistoricoFinanceiro = possuiComissaoHistoricoFinanceiro;
 
             // Builds a fresh collection rather than sharing the reference.
-            o.itens = new ItensPoliticaDespesa();
+            copia.itens = new ItensPoliticaDespesa();
             foreach (ItemPoliticaDespesa item in Itens)
             {
-                o.itens.Add((ItemPoliticaDespesa)item.Clone());
+                copia.itens.Add((ItemPoliticaDespesa)item.Clone());
             }
-            return o;
+            return copia;
 
         }
 

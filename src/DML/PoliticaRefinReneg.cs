@@ -145,25 +145,25 @@ namespace TELVOVIO.CalcOper.DML
         /// </summary>
         public static TiposTaxaCalculoSaldoDevedor ConverterTipoTaxaCalculoSaldoDevedor(string pTipoTaxa)
         {
-            TiposTaxaCalculoSaldoDevedor o = TiposTaxaCalculoSaldoDevedor.NaoDefinido;
+            TiposTaxaCalculoSaldoDevedor retorno = TiposTaxaCalculoSaldoDevedor.NaoDefinido;
 
             if (pTipoTaxa.ToUpper() == "A")
             {
-                o = TiposTaxaCalculoSaldoDevedor.TaxaJurosApropriacao_AP;
+                retorno = TiposTaxaCalculoSaldoDevedor.TaxaJurosApropriacao_AP;
             }
             else if (pTipoTaxa.ToUpper() == "C")
             {
-                o = TiposTaxaCalculoSaldoDevedor.TaxaJurosCet;
+                retorno = TiposTaxaCalculoSaldoDevedor.TaxaJurosCet;
             }
             else if (pTipoTaxa.ToUpper() == "L")
             {
-                o = TiposTaxaCalculoSaldoDevedor.TaxaJurosCliente_CL;
+                retorno = TiposTaxaCalculoSaldoDevedor.TaxaJurosCliente_CL;
             }
             else if (pTipoTaxa.ToUpper() == "N")
             {
-                o = TiposTaxaCalculoSaldoDevedor.TaxaJurosNominal;
+                retorno = TiposTaxaCalculoSaldoDevedor.TaxaJurosNominal;
             }
-            return o;
+            return retorno;
         }
 
         /// <summary>

@@ -380,10 +380,9 @@ namespace TELVOVIO.CalcOper.DML
         {
             get
             {
-                // The cast to object forces a reference comparison, bypassing any == overload on
-                // DescontoFolha. A missing value is replaced by a new instance and stored, so the
-                // getter never returns null.
-                if((object)cDesccontoEmFolha == null)
+                // A missing value is replaced by a new instance and stored, so the getter never
+                // returns null.
+                if(cDesccontoEmFolha == null)
                 {
                     return (cDesccontoEmFolha = new PEF.DescontoFolha());
                 }
@@ -400,7 +399,7 @@ namespace TELVOVIO.CalcOper.DML
             get
             {
                 // Lazily created and cached here, so reads of TaxaJurosOrg never return null.
-                if((object)cTaxaJurosOrg == null)
+                if(cTaxaJurosOrg == null)
                 {
                     cTaxaJurosOrg = new PEF.TaxaMesAno();
                 }

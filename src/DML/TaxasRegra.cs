@@ -208,25 +208,25 @@ namespace TELVOVIO.CalcOper.DML
             // The result stays at 1 when no rule has a usable range. The flag makes the first
             // found Inicial the starting point, so a real minimum above 1 is not masked by that
             // default.
-            int menorParcela = 1, menorParc;
+            int menorParcela = 1, indMenorParc;
             bool iniciandoMenorParcela = true;
 
             for (int i = 0; i < this.Count; i++)
             {
                 if (this[i].FaixaParcela.Count > 0)
                 {
-                    menorParc = this[i].FaixaParcela.RetornarIndiceMenorParcela();
-                    if (menorParc != -1)
+                    indMenorParc = this[i].FaixaParcela.RetornarIndiceMenorParcela();
+                    if (indMenorParc != -1)
                     {
                         if (iniciandoMenorParcela)
                         {
-                            menorParcela = this[i].FaixaParcela[menorParc].Inicial;
+                            menorParcela = this[i].FaixaParcela[indMenorParc].Inicial;
                             iniciandoMenorParcela = false;
                         }
 
-                        if (menorParcela > this[i].FaixaParcela[menorParc].Inicial)
+                        if (menorParcela > this[i].FaixaParcela[indMenorParc].Inicial)
                         {
-                            menorParcela = this[i].FaixaParcela[menorParc].Inicial;
+                            menorParcela = this[i].FaixaParcela[indMenorParc].Inicial;
                         }
                     }
                 }

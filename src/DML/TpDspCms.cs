@@ -80,7 +80,7 @@ namespace TELVOVIO.CalcOper.DML
 			double TaxaCL = TELVOVIO.Util.Matemati.L_Round(DadosCalc.TxJurosCL, 4);
 			// New released amount excludes the refinanced part, e.g. 10000 released with 4000
 			// refinanced gives 6000.
-			double VlrLiq = DadosCalc.VlrLiq - DadosCalc.VrlRefinanciamento;
+			double VlrLibNovo = DadosCalc.VlrLiq - DadosCalc.VrlRefinanciamento;
 			bool Retorno = false;
 			
 			//
@@ -116,7 +116,7 @@ namespace TELVOVIO.CalcOper.DML
 					}
 					break;
 				case TTpFiltCms.C_VlrLibNovo:
-					if ((VlrLiq >= pFaixa.FxIni) & (VlrLiq <= pFaixa.FxFim))
+					if ((VlrLibNovo >= pFaixa.FxIni) & (VlrLibNovo <= pFaixa.FxFim))
 					{
 						Retorno = true;
 					}
@@ -144,11 +144,11 @@ namespace TELVOVIO.CalcOper.DML
 			Filtro2 = false;
 			VlrBase = 0;
 			
-			double VlrIni, VlrFim, VlrIni1252, VlrFim1252;
+			double VlrIni, VlrFim, VlrIni2, VlrFim2;
 			VlrIni = Cd_RegDesp.Faixa[0].FxIni;
 			VlrFim = Cd_RegDesp.Faixa[0].FxFim;
-			VlrIni1252 = Cd_RegDesp.Faixa[1].FxIni;
-			VlrFim1252 = Cd_RegDesp.Faixa[1].FxFim;
+			VlrIni2 = Cd_RegDesp.Faixa[1].FxIni;
+			VlrFim2 = Cd_RegDesp.Faixa[1].FxFim;
 
 			//
 			// Recupera Valores
