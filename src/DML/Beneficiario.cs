@@ -27,9 +27,9 @@ namespace TELVOVIO.CalcOper.DML
         /// <summary>
         /// Retorna string do tipo do beneficiario
         /// </summary>
-        public static string ConverterTipoBeneficiarioELBFRP(TipoBeneficiario Beneficiario)
+        public static string ConverterTipoBeneficiarioELBFRP(TipoBeneficiario pTipo)
         {
-            switch (Beneficiario)
+            switch (pTipo)
             {
                 case TipoBeneficiario.Cliente: return "CLI";
                 case TipoBeneficiario.Terceiro: return "TER";
@@ -103,13 +103,13 @@ namespace TELVOVIO.CalcOper.DML
             {
                 if (Tipo != null && Tipo.ToString().ToUpper() != string.Empty)
                 {
-                    string s = UtilModulos.RetornarDescricaoEnum(Tipo);
-                    if (string.IsNullOrEmpty(s))
+                    string descricao = UtilModulos.RetornarDescricaoEnum(Tipo);
+                    if (string.IsNullOrEmpty(descricao))
                     {
-                        s = Tipo.ToString();
+                        descricao = Tipo.ToString();
                     }
 
-                    lista.Add(Tipo.ToString(), s);
+                    lista.Add(Tipo.ToString(), descricao);
                 }
             }
             return lista;

@@ -155,9 +155,9 @@ namespace TELVOVIO.CalcOper.DML
             System.Data.DataTable dt = new System.Data.DataTable();
             dt.Columns.Add("Cod_DesContrato", typeof(string));
             dt.Columns.Add("QtdeVias", typeof(string));
-            foreach (Contrato todos in this)
+            foreach (Contrato contrato in this)
             {
-                dt.Rows.Add(new object[] { todos.DescricaoContrato, todos.QuantidadeVias.ToString() });
+                dt.Rows.Add(new object[] { contrato.DescricaoContrato, contrato.QuantidadeVias.ToString() });
             }
             return dt;
         }

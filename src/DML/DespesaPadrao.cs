@@ -125,9 +125,7 @@ namespace TELVOVIO.CalcOper.DML
         {
             get 
             {
-                // The cast to object forces a reference comparison, so a custom == operator on
-                // DadosBancarios is bypassed here.
-                if ((object)dadosBancariosOrigem == null)
+                if (dadosBancariosOrigem == null)
                     dadosBancariosOrigem = new DadosBancarios();
 
                 return dadosBancariosOrigem; 

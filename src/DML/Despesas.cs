@@ -123,9 +123,9 @@ namespace TELVOVIO.CalcOper.DML
         /// </summary>
         public void SomarValores(out double pValorFinancia, out double pValorOutros)
         {
-            double dVlrOutros = 0;
-            this.SomarValores(out pValorFinancia, out dVlrOutros, out pValorOutros);
-            pValorOutros += dVlrOutros;
+            double dVlrDebita = 0;
+            this.SomarValores(out pValorFinancia, out dVlrDebita, out pValorOutros);
+            pValorOutros += dVlrDebita;
         }
 
         /// <summary>

@@ -113,14 +113,14 @@ namespace TELVOVIO.CalcOper.DML
                 string vLib = Regra.ConverterTipoLiberacaoDescricao(this[i].TipoLiberacao);
                 // Builds "code - name", for example code 12 with name "Saque" gives "12 - Saque";
                 // a missing code or name leaves just one side of the " - ".
-                string vLivCods = this[i].HistoricoFinanceiro.Codigo + " - " + this[i].HistoricoFinanceiro.Nome;
+                string vDescLib = this[i].HistoricoFinanceiro.Codigo + " - " + this[i].HistoricoFinanceiro.Nome;
 
                 // Values must follow the order in which the columns were added above.
                 vDataTable.Rows.Add(new object[] {
                     this[i].Sequencia,
                     vTipoBenef,
                     this[i].AlteraBeneficiarioPadrao,
-                    vLivCods,
+                    vDescLib,
                     this[i].AlteraHistoricoFinanceiroPadrao,
                     vLib
                 });

@@ -609,8 +609,7 @@ namespace TELVOVIO.CalcOper.DML
             {
                 // Find runs the delegate synchronously before the next iteration, so each lookup
                 // sees the code of its own pass.
-                int i = codigo;
-                RegraRefinReneg regra = this.Find(delegate(RegraRefinReneg it) { return it.Id == i; });
+                RegraRefinReneg regra = this.Find(delegate(RegraRefinReneg it) { return it.Id == codigo; });
 
                 if (regra != null)
                     regras.Add(regra);
@@ -1048,17 +1047,17 @@ namespace TELVOVIO.CalcOper.DML
         /// </summary>
         public static string ConverterMesPula(System.Collections.Generic.List<string> pMesPula)
         {
-            string mes = string.Empty;
+            string meses = string.Empty;
 
             foreach (string item in pMesPula)
             {
                 // "00" is dropped here and blank pairs are dropped on the split side, so neither
                 // empty marker survives a round trip through the two overloads.
                 if (!string.IsNullOrEmpty(item) && item != "00")
-                    mes += item.PadLeft(2, '0');
+                    meses += item.PadLeft(2, '0');
             }
 
-            return mes;
+            return meses;
         }
     }
 }

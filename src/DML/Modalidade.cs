@@ -57,11 +57,11 @@ namespace TELVOVIO.CalcOper.DML
             set { tipoMulta = value; }
         }
 
-		private double taxadeMulta;
+		private double taxaDeMulta;
 		public double TaxaDeMulta
 		{
-			get { return taxadeMulta; }
-			set { taxadeMulta = value; }
+			get { return taxaDeMulta; }
+			set { taxaDeMulta = value; }
 		}
 
 

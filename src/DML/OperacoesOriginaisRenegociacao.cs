@@ -62,7 +62,6 @@ namespace TELVOVIO.CalcOper.DML
         public int Localizar(string pNumeroOperacao)
         {
             // First match by ordinal string equality; returns -1 when nothing matches.
-            int vRetorno = -1;
             for (int i = 0; i < Count; i++)
             {
                 if (this[i].NumeroOperacao == pNumeroOperacao)
@@ -70,7 +69,7 @@ namespace TELVOVIO.CalcOper.DML
                     return i;
                 }
             }
-            return vRetorno;
+            return -1;
         }
 
         /// <summary>
@@ -88,13 +87,13 @@ namespace TELVOVIO.CalcOper.DML
 
         public double SomarValorPrincipalParcelas()
         {
-            double vTotIoc = 0;
+            double vTotPrincipal = 0;
             for (int i = 0; i < Count; i++)
             {
                 // Calling Parcelas creates an empty collection on operations that lack one.
-                vTotIoc = vTotIoc + this[i].Parcelas.SomarValorPrincipal();
+                vTotPrincipal = vTotPrincipal + this[i].Parcelas.SomarValorPrincipal();
             }
-            return vTotIoc;
+            return vTotPrincipal;
         }
     }
 }
