@@ -136,7 +136,7 @@ namespace TELVOVIO.CalcOper.BLL
                         objCalcOper.IOC.TpIoc = ClIoc.ClNaoCalcular;
                         break;
                     default:
-                        ErroAut.GerarErroAut(90500044);
+                        ErroAut.GerarErroAut(ErroAut.CERRO_TIPO_IOC_INVALIDO);
                         break;
                 }
 #pragma warning restore CS0618 // 'TipoIOC' is obsolete: 'Os tipos foram substituidos por propriedades. cfe classe regraioc'
@@ -170,7 +170,7 @@ namespace TELVOVIO.CalcOper.BLL
                                                                                         objCalcOper.IOC.ParamIoc);
             }
 
-            else ErroAut.GerarErroAut(90500064);
+            else ErroAut.GerarErroAut(ErroAut.CERRO_TIPO_PESSOA_IOC_INVALIDO);
         }
 
         /// <summary>
@@ -689,7 +689,7 @@ namespace TELVOVIO.CalcOper.BLL
                     {
                         // Any calculation type not handled above raises an error carrying its
                         // numeric code.
-                        ErroAut.GerarErroAut(90500089, new String[] { ((int)pPoliticaDespesas.Itens[i].TipoCalculo).ToString() });
+                        ErroAut.GerarErroAut(ErroAut.CERRO_DESPESA_TIPO_CALCULO_NAO_SUPORTADO, new String[] { ((int)pPoliticaDespesas.Itens[i].TipoCalculo).ToString() });
                     }
 
                     #endregion
@@ -952,7 +952,7 @@ namespace TELVOVIO.CalcOper.BLL
                 // The error is raised for a missing rule. If GerarErroAut returns rather than
                 // throws, the loop below would dereference null.
                 if (pParamTacRegra == null)
-                    ErroAut.GerarErroAut(90500435, new String[] { TipoCalculoDespesa.ValorFixo_TC_Regra.ToString() });
+                    ErroAut.GerarErroAut(ErroAut.CERRO_TIPO_CALCULO_POLITICA_INVALIDO, new String[] { TipoCalculoDespesa.ValorFixo_TC_Regra.ToString() });
 
                 for (int i = 0; i < pParamTacRegra.Count; i++)
                 {
@@ -1256,7 +1256,7 @@ namespace TELVOVIO.CalcOper.BLL
                 }
 
                 else
-                    ErroAut.GerarErroAut(90500064);
+                    ErroAut.GerarErroAut(ErroAut.CERRO_TIPO_PESSOA_IOC_INVALIDO);
 
                 Juros v_jurosProp = ParametrizarTipoJuros(ClBaseClcJr.Base365,
                                                           ClFmJuros.Exponencial,
@@ -1347,7 +1347,7 @@ namespace TELVOVIO.CalcOper.BLL
                 return ClIoc.ClNaoCalcular;
 
             default:
-                ErroAut.GerarErroAut(90500044);
+                ErroAut.GerarErroAut(ErroAut.CERRO_TIPO_IOC_INVALIDO);
 
                 //Retorna troco.
                 return ClIoc.ClMenor60;
@@ -1669,7 +1669,7 @@ namespace TELVOVIO.CalcOper.BLL
                 && pCondicoes.MoraTipo != TiposMoraProduto.TaxaApropriacao_Mais_TaxaInformada
                 && pCondicoes.MoraTipo != TiposMoraProduto.TaxaContrato_Mais_TaxaInformada)
             {
-                ErroAut.GerarErroAut(90500242);
+                ErroAut.GerarErroAut(ErroAut.CERRO_TPJRMORA_DIF_SMPCMP);
             }
 
             TaxaMesAno v_taxa = new TaxaMesAno();

@@ -395,7 +395,7 @@ namespace TELVOVIO.CalcOper.BLL
                     if (pRegra.TaxaPrazos.MetodoCalculo == TiposMetodoParaCalculo.CarenciaFixa_TaxaFixa &&
                     pRegra.TaxaPrazos.DiasPrimeiroVencimentoCarenciaFixa > 0 && pRegra.TaxaPrazos.Taxas.RetornarIndiceFaixa(pCondicoesFinanciamento.QuantidadeParcelas, taxaResultanteFaixa) == -1)
                     {
-                        ErroAut.GerarErroAut(90500402, new string[] { taxaResultanteFaixa.ToString() });
+                        ErroAut.GerarErroAut(ErroAut.CERRO_TAXA_INTERNA_RETORNO, new string[] { taxaResultanteFaixa.ToString() });
                     }
                 }
             }
@@ -625,7 +625,7 @@ namespace TELVOVIO.CalcOper.BLL
                         }
                         else
                         {
-                            ErroAut.GerarErroAut(90599999, new String[] { "Não foi localizado taxa para parcela." });
+                            ErroAut.GerarErroAut(ErroAut.CERRO_EXCEPTION, new String[] { "Não foi localizado taxa para parcela." });
                         }
                     }
                 }
@@ -648,7 +648,7 @@ namespace TELVOVIO.CalcOper.BLL
             // A missing band raises an error; the branches below index the band with the result.
             int indiceFaixa = pRegra.TaxaPrazos.Taxas.RetornarIndiceFaixa(pCalcOper.QtdParc);
             if (indiceFaixa < 0)
-            { ErroAut.GerarErroAut(90599999, new String[] { "Não foi localizado taxa para parcela." }); }
+            { ErroAut.GerarErroAut(ErroAut.CERRO_EXCEPTION, new String[] { "Não foi localizado taxa para parcela." }); }
 
             if (pRegra.TaxaPrazos.MetodoCalculo == TiposMetodoParaCalculo.CarenciaVariavel_TaxaVariavel)
             {
@@ -792,12 +792,12 @@ namespace TELVOVIO.CalcOper.BLL
                         }
                         else
                         {
-                            ErroAut.GerarErroAut(90500401);
+                            ErroAut.GerarErroAut(ErroAut.CERRO_DIA_FECHAMENTO_FOLHA);
                         }
                     }
                     else
                     {
-                        ErroAut.GerarErroAut(90500401);
+                        ErroAut.GerarErroAut(ErroAut.CERRO_DIA_FECHAMENTO_FOLHA);
                     }
                 }
                 else
@@ -1019,7 +1019,7 @@ namespace TELVOVIO.CalcOper.BLL
             // at 0 and sets flagged percentages to zero.
             if (pVariacaoComissao.ValorComissaoAtual < 0)
             {
-                ErroAut.GerarErroAut(90599999, new string[] { "Valor de Comissão inválido." });
+                ErroAut.GerarErroAut(ErroAut.CERRO_EXCEPTION, new string[] { "Valor de Comissão inválido." });
             }
 
             if (pVariacaoComissao.ValorComissaoOriginal > 0)

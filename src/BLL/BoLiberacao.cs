@@ -99,7 +99,7 @@ namespace TELVOVIO.CalcOper.BLL
             // refinancing, is large enough to absorb the excess.
             if (!ValidarDistribuicaoMaior(pLiberacoes, diferenca, pTiposLiberacaoRefinReneg))
             {
-                ErroAut.GerarErroAut(90500642);
+                ErroAut.GerarErroAut(ErroAut.CERRO_DISTRIB_VALOR_LIB);
             }
 
             do

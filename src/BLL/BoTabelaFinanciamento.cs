@@ -69,15 +69,15 @@ namespace TELVOVIO.CalcOper.BLL
             {
                 if (string.IsNullOrEmpty(pCodOrg))
                 {
-                    ErroCDC.GerarErroCdc(90500041);
+                    ErroCDC.GerarErroCdc(ErroCDC.CERRO_ORIGEM_INVALIDA);
                 }
                 if (string.IsNullOrEmpty(pCodProd))
                 {
-                    ErroCDC.GerarErroCdc(90500090);
+                    ErroCDC.GerarErroCdc(ErroCDC.CERRO_PRODUTO_OBRIGATORIO);
                 }
                 if (pDtRef == DateTime.MinValue)
                 {
-                    ErroCDC.GerarErroCdc(90500206, new string[] { "base da pesquisa da tabela de financimento" });
+                    ErroCDC.GerarErroCdc(ErroCDC.CERRO_DATA_INVALIDA, new string[] { "base da pesquisa da tabela de financimento" });
                 }
             }
 
@@ -120,7 +120,7 @@ namespace TELVOVIO.CalcOper.BLL
             // nothing was found, raises 90500039.
             if((pModelo != null ) && (pModelo.Codigo == null))
             {
-                ErroCDC.GerarErroCdc(90500039);
+                ErroCDC.GerarErroCdc(ErroCDC.CERRO_TABFIN_TABINVALIDA);
             }
         }
         /// <summary>
