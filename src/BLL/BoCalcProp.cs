@@ -1019,9 +1019,9 @@ namespace TELVOVIO.CalcOper.BLL
                                                 int pIntervalo, DateTime pDtReferencia)
         {
             //Default que deverah ser usado quando nao eh a validacao de despesas de TAC.
-            TipoIntervaloCobrancaDesp pTipoIntervaloCobrancaDesp = TipoIntervaloCobrancaDesp.LimboPrincipal;
+            TipoIntervaloCobrancaDesp tipoIntervaloCobrancaDesp = TipoIntervaloCobrancaDesp.LimboPrincipal;
 
-            return ValidarCobrancaDespesa(pTipoDespesa, pCpfCnpj, pIntervalo, pDtReferencia, pTipoIntervaloCobrancaDesp, false);
+            return ValidarCobrancaDespesa(pTipoDespesa, pCpfCnpj, pIntervalo, pDtReferencia, tipoIntervaloCobrancaDesp, false);
         }
 
         protected bool ValidarCobrancaDespesa(TipoCalculoDespesa pTipoDespesa, CpfCnpj pCpfCnpj, 
@@ -1068,8 +1068,6 @@ namespace TELVOVIO.CalcOper.BLL
                                                    RegParamVcto pParamVcto, DespesaIOC pIOC, 
                                                    int pNumeroDecimais, bool pEmbutIOC, ref double pTaxaAp)
         {
-            const double valorPrice = C_VALORSOLPRICE;
-
             Calc.CalcOper v_calcPrice = new Calc.CalcOper();
 
             v_calcPrice.ParamVcto.TpVctos = RegParamVcto.ClVcto.Mensal;
@@ -1092,7 +1090,7 @@ namespace TELVOVIO.CalcOper.BLL
             v_calcPrice.TpCalculo.TpClcTaxa = ClTaxa.CalcTxClie;
             v_calcPrice.TpCalculo.TpMeta = ClVlrMeta.META_TIR_CALC8899;
             v_calcPrice.TpCalculo.OrdemClc = "TOPRJILB";
-            v_calcPrice.VlrSol = valorPrice;
+            v_calcPrice.VlrSol = C_VALORSOLPRICE;
             v_calcPrice.TxJurosCL = pTaxaClcAm;
 
             // Calcula
@@ -1101,7 +1099,7 @@ namespace TELVOVIO.CalcOper.BLL
             // The price factor is the instalment per unit financed: the engine runs with VlrSol
             // fixed at C_VALORSOLPRICE and the instalment is divided back by it. For example, an
             // instalment of 1,234,567.89 gives a factor of 0.123456789 before rounding.
-            Double v_priceObtido = v_calcPrice.VlrParc / valorPrice;
+            Double v_priceObtido = v_calcPrice.VlrParc / C_VALORSOLPRICE;
 
             // The second run happens only when IOC is debited and pEmbutIOC is set. Otherwise the
             // plain factor is returned, rounded only when pNumeroDecimais is positive, and pTaxaAp
@@ -1162,7 +1160,7 @@ namespace TELVOVIO.CalcOper.BLL
                 v_calcPrice1.TpCalculo.TpClcTaxa = ClTaxa.CalcTxClie;
                 v_calcPrice1.TpCalculo.TpMeta = ClVlrMeta.META_TIR_CALC8899;
                 v_calcPrice1.TpCalculo.OrdemClc = "TOPRJILB";
-                v_calcPrice1.VlrSol = valorPrice;
+                v_calcPrice1.VlrSol = C_VALORSOLPRICE;
 
                 // The factor from the first run is passed into the second run, which computes the
                 // instalment with IOC included on top of it.
@@ -1181,7 +1179,7 @@ namespace TELVOVIO.CalcOper.BLL
                 // pTaxaAp is written only on this path.
                 pTaxaAp = v_calcPrice1.TxJurosAP;
 
-                Double v_priceObtido1 = v_calcPrice1.VlrParc / valorPrice;
+                Double v_priceObtido1 = v_calcPrice1.VlrParc / C_VALORSOLPRICE;
 
                 if (pNumeroDecimais > 0)
                     v_priceObtido1 = Matemati.L_Round(v_priceObtido1, pNumeroDecimais);

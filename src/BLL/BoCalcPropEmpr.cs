@@ -125,7 +125,7 @@ namespace TELVOVIO.CalcOper.BLL
                 this.ParametrizarIOC(pRegra.TaxaPrazos.Iof, tpPessoa, pCondicoesFinanciamento.ValorIOC, pCondicoesFinanciamento.ValorIocIsento, pCondicoesFinanciamento.ValorIocIsentoAdicional);
 
                 // Seta a Regra do Financiamento
-                this.ParametrizarRegraFinaciamento(pValorMeta, pRegra, pCondicoesFinanciamento, pCliente, pOrigens, pTipoCadastroProposta, pUsarTaxaEspecial);
+                this.ParametrizarRegraFinanciamento(pValorMeta, pRegra, pCondicoesFinanciamento, pCliente, pOrigens, pTipoCadastroProposta, pUsarTaxaEspecial);
 
                 // Seta o CET
                 this.ParametrizarCET(pTipoCalculoTxCet);
@@ -157,11 +157,11 @@ namespace TELVOVIO.CalcOper.BLL
                 // is written back as TxJurosCL, overwriting what the second run produced.
                 if (pValorMeta == ValorMeta.Taxa)
                 {
-                    RegParamVcto.ClPeriodo tipoCalculoOriginal = objCalcOper.ParamVcto.TpPer;
+                    RegParamVcto.ClPeriodo periodoOriginal = objCalcOper.ParamVcto.TpPer;
                     objCalcOper.ParamVcto.TpPer = RegParamVcto.ClPeriodo.Mensal;
                     objCalcOper.Calcular();
 
-                    objCalcOper.ParamVcto.TpPer = tipoCalculoOriginal;
+                    objCalcOper.ParamVcto.TpPer = periodoOriginal;
 
                     double taxaSobreValorLiquido = objCalcOper.TxJurosAP;
                     objCalcOper.Calcular();
@@ -375,11 +375,11 @@ namespace TELVOVIO.CalcOper.BLL
                 // still charges IOF.
                 if (pRegra.TaxaPrazos.Taxas.TaxaContemIoc | pCalcPriceSemIOC)
                 {
-                    ClIoc aux = objCalcOper.IOC.TpIoc;
+                    ClIoc tpIocOriginal = objCalcOper.IOC.TpIoc;
                     objCalcOper.IOC.TpIoc = ClIoc.Nenhum;
                     objCalcOper.Price.price = CalcularFatorPrice(objCalcOper.QtdParc, lCarencia, 1, pCondicoesFinanciamento.DataBase, pCondicoesFinanciamento.TaxaCliente,
                         objCalcOper.ParamVcto, objCalcOper.IOC, pRegra.TaxaPrazos.Vencimento.NumeroDecimais, true, ref taxaResultanteFaixa);
-                    objCalcOper.IOC.TpIoc = aux;
+                    objCalcOper.IOC.TpIoc = tpIocOriginal;
                 }
                 else
                 {
@@ -544,7 +544,7 @@ namespace TELVOVIO.CalcOper.BLL
         /// <param name="pValorMeta">Meta do Cálculo</param>
         /// <param name="pRegra">Regra do produto</param>
         /// <param name="pCondicoesFinanciamento">Condições do financiamento a ser calculado</param>
-        private void ParametrizarRegraFinaciamento(ValorMeta pValorMeta, Regra pRegra, CondicoesFinanciamento pCondicoesFinanciamento, Cliente pCliente, OrigensAuxiliares pOrigens, TipoCadastroProposta pTipoCadastro, bool pUsarTaxaEspecial)
+        private void ParametrizarRegraFinanciamento(ValorMeta pValorMeta, Regra pRegra, CondicoesFinanciamento pCondicoesFinanciamento, Cliente pCliente, OrigensAuxiliares pOrigens, TipoCadastroProposta pTipoCadastro, bool pUsarTaxaEspecial)
         {
             // Fixed or externally obtained rate methods fall back to the rule's default rate when
             // no client rate is given.
@@ -829,8 +829,8 @@ namespace TELVOVIO.CalcOper.BLL
             // minus the original amount.
             if (pValorMeta == ValorMeta.ValorParcela || pValorMeta == ValorMeta.Taxa)
             {
-                Double IRR = CalculaIrrComposto(0, this.objCalcOper.VlrParc, CalculaIrrComposto(pVariacaoComissao.ValorSolicitadoOriginal + pVariacaoComissao.ValorComissaoOriginal, pVariacaoComissao.ValorParcelaOriginal, 0D, this.objCalcOper.QtdParc, this.objCalcOper.DtBase), this.objCalcOper.QtdParc, this.objCalcOper.DtBase);
-                pVariacaoComissao.ValorComissaoAtual = IRR - pVariacaoComissao.ValorSolicitadoOriginal;
+                Double valorPresente = CalculaIrrComposto(0, this.objCalcOper.VlrParc, CalculaIrrComposto(pVariacaoComissao.ValorSolicitadoOriginal + pVariacaoComissao.ValorComissaoOriginal, pVariacaoComissao.ValorParcelaOriginal, 0D, this.objCalcOper.QtdParc, this.objCalcOper.DtBase), this.objCalcOper.QtdParc, this.objCalcOper.DtBase);
+                pVariacaoComissao.ValorComissaoAtual = valorPresente - pVariacaoComissao.ValorSolicitadoOriginal;
             }
             else if (pValorMeta == ValorMeta.ValorSolicitado)
             {

@@ -183,17 +183,17 @@ namespace TELVOVIO.CalcOper.BLL
             }
             else
             {
-               OperacaoOriginalRenegociacao operacoesAdd = new OperacaoOriginalRenegociacao() ;
+               OperacaoOriginalRenegociacao operacaoAdd = new OperacaoOriginalRenegociacao() ;
                ParcelaOriginalRenegociacao parcelaAdd = new ParcelaOriginalRenegociacao();
 
-               operacoesAdd.NumeroOperacao = pNumeroOperacao;
-               operacoesAdd.Database = pDatabase;
+               operacaoAdd.NumeroOperacao = pNumeroOperacao;
+               operacaoAdd.Database = pDatabase;
                parcelaAdd.NumeroParcela = pNumeroParcela;
                parcelaAdd.DataVencimento = pDataVencimento;
                parcelaAdd.ValorParcela = pValorParcela;
                parcelaAdd.ValorPrincipal = pValorPrincipal ;
-               operacoesAdd.Parcelas.Add(parcelaAdd);
-               operacoes.Add(operacoesAdd);
+               operacaoAdd.Parcelas.Add(parcelaAdd);
+               operacoes.Add(operacaoAdd);
             }
         }
 
@@ -251,20 +251,20 @@ namespace TELVOVIO.CalcOper.BLL
                 double valorIocAnterior = 0;
                 double valorIocNovo365 = 0;
 
-                for (int cont2 = 0; cont2 < operacoes[cont].Parcelas.Count; cont2++)
+                for (int contParcela = 0; contParcela < operacoes[cont].Parcelas.Count; contParcela++)
                 {
                     int prazo = -1;
                     if (ValidarPrazoIocCompl365(operacoes[cont].Database,
-                                                    operacoes[cont].Parcelas[cont2].DataVencimento,
+                                                    operacoes[cont].Parcelas[contParcela].DataVencimento,
                                                     out prazo))
                     {
                         // Preenchendo os valores que serão passados em parametros para o calculo do IOC (nova rotina)
                         Parcela parcelaOpAntiga = new Parcela();
-                        parcelaOpAntiga.Numero = operacoes[cont].Parcelas[cont2].NumeroParcela;
-                        parcelaOpAntiga.PrincipalParcela = operacoes[cont].Parcelas[cont2].ValorPrincipal;
-                        parcelaOpAntiga.ValorParcela = operacoes[cont].Parcelas[cont2].ValorParcela;
-                        parcelaOpAntiga.DataVencimento = operacoes[cont].Parcelas[cont2].DataVencimento;
-                        valorPrincipalCalcIoc = valorPrincipalCalcIoc + operacoes[cont].Parcelas[cont2].ValorPrincipal;
+                        parcelaOpAntiga.Numero = operacoes[cont].Parcelas[contParcela].NumeroParcela;
+                        parcelaOpAntiga.PrincipalParcela = operacoes[cont].Parcelas[contParcela].ValorPrincipal;
+                        parcelaOpAntiga.ValorParcela = operacoes[cont].Parcelas[contParcela].ValorParcela;
+                        parcelaOpAntiga.DataVencimento = operacoes[cont].Parcelas[contParcela].DataVencimento;
+                        valorPrincipalCalcIoc = valorPrincipalCalcIoc + operacoes[cont].Parcelas[contParcela].ValorPrincipal;
                         parcelasCalcIoc.Add(parcelaOpAntiga);
 
 
@@ -272,19 +272,19 @@ namespace TELVOVIO.CalcOper.BLL
                         { prazos.Add(operacoes[cont].NumeroOperacao, new Dictionary<int, int>()); }
                         // Add throws if an operation contains the same installment number twice
                         // among its qualifying installments.
-                        prazos[operacoes[cont].NumeroOperacao].Add(operacoes[cont].Parcelas[cont2].NumeroParcela, prazo);
+                        prazos[operacoes[cont].NumeroOperacao].Add(operacoes[cont].Parcelas[contParcela].NumeroParcela, prazo);
                     }
 
                     // salvando os valores dos principais de cada uma das parcelas da operação
                     if (valoresPrincipais.ContainsKey(operacoes[cont].NumeroOperacao))
                     {
-                        if (!valoresPrincipais[operacoes[cont].NumeroOperacao].ContainsKey(operacoes[cont].Parcelas[cont2].NumeroParcela))
-                        { valoresPrincipais[operacoes[cont].NumeroOperacao].Add(operacoes[cont].Parcelas[cont2].NumeroParcela, operacoes[cont].Parcelas[cont2].ValorPrincipal); }
+                        if (!valoresPrincipais[operacoes[cont].NumeroOperacao].ContainsKey(operacoes[cont].Parcelas[contParcela].NumeroParcela))
+                        { valoresPrincipais[operacoes[cont].NumeroOperacao].Add(operacoes[cont].Parcelas[contParcela].NumeroParcela, operacoes[cont].Parcelas[contParcela].ValorPrincipal); }
                     }
                     else
                     {
                         valoresPrincipais.Add(operacoes[cont].NumeroOperacao, new Dictionary<int, double>());
-                        valoresPrincipais[operacoes[cont].NumeroOperacao].Add(operacoes[cont].Parcelas[cont2].NumeroParcela, operacoes[cont].Parcelas[cont2].ValorPrincipal);
+                        valoresPrincipais[operacoes[cont].NumeroOperacao].Add(operacoes[cont].Parcelas[contParcela].NumeroParcela, operacoes[cont].Parcelas[contParcela].ValorPrincipal);
                     }
                 }
                 // With no installment inside the window there is no complementary tax, and the
@@ -308,11 +308,11 @@ namespace TELVOVIO.CalcOper.BLL
                                                             0);
 
                 // Alterando os vencimentos das parcelas par SubDatabase + 365 dias
-                for (int cont2 = 0; cont2 < parcelasCalcIoc.Count; cont2++)
+                for (int contParcela = 0; contParcela < parcelasCalcIoc.Count; contParcela++)
                 {
                     // Every qualifying installment is recalculated as if due exactly 365 days
                     // after the base date, the cap for the tax period.
-                    parcelasCalcIoc[cont2].DataVencimento = operacoes[cont].Database.AddDays(365);
+                    parcelasCalcIoc[contParcela].DataVencimento = operacoes[cont].Database.AddDays(365);
                 }
 
                 Dictionary<int, double> retornoCalcIoc365 = metodosCalculoProp.CalcularIOCParcelas(
@@ -370,8 +370,7 @@ namespace TELVOVIO.CalcOper.BLL
             // Calcula operação nova.
             pObjCalculo.Calcular();
 
-            // Assumes the IOC object is a Calc.Despesa. Any other type makes this cast throw.
-            valorIocPrincipalTotal = ((Calc.Despesa)pObjCalculo.IOC).ValorCalculado;
+            valorIocPrincipalTotal = pObjCalculo.IOC.ValorCalculado;
 
             // Copies are taken before the restore below, so the snapshot reflects the
             // new-principal calculation, not the caller's setup.
@@ -414,8 +413,7 @@ namespace TELVOVIO.CalcOper.BLL
         /// <param name="pOperacoes">Objeto operações.</param>
         public void AtribuirOperacoes(OperacoesOriginaisRenegociacao pOperacoes)
         {
-            OperacoesOriginaisRenegociacao operacoes = pOperacoes;
-            this.operacoes = operacoes;
+            this.operacoes = pOperacoes;
         }
 
         /// <summary>

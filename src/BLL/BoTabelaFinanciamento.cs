@@ -25,9 +25,9 @@ namespace TELVOVIO.CalcOper.BLL
             tabelaFinanciamento = dis.Consultar(new object[]{pCodTab, pDtRef});
             // The annual rate is converted to a monthly rate as compound interest with exponent
             // 1/12. For example, 12.68% a year gives about 1% a month, since 1.01^12 ≈ 1.1268.
-            double dTaxa = 1.0 / 12;
-            tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal,TpJrSC.Composto,TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
-            tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
+            double dExpoente = 1.0 / 12;
+            tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal,TpJrSC.Composto,TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
+            tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
             // Criticar raises error 90500039 when no table was found, because the empty
             // placeholder has a null Codigo.
             Criticar(tabelaFinanciamento);
@@ -81,15 +81,15 @@ namespace TELVOVIO.CalcOper.BLL
                 }
             }
 
-            string pVeic = TiposCalculo.RetTipoVeiculo(pTpVeic);
+            string codTpVeic = TiposCalculo.RetTipoVeiculo(pTpVeic);
             DispatcherTabelaFinanciamento dis = new DispatcherTabelaFinanciamento();
             TabelaFinanciamento tabelaFinanciamento = new TabelaFinanciamento();
             // The origin type is sent as its integer value as a string, and the key order must
             // match FI_SP_SelTabFinPorRelV8.
-            tabelaFinanciamento = dis.ConsultarPorRelacionamento(new object[] { Convert.ToInt32(pTipoOrigem).ToString(), pCodOrg, pCodTab, pCodProd, pAnoBem, pDtRef, pVeic });
-            double dTaxa = 1.0 / 12;
-            tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
-            tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
+            tabelaFinanciamento = dis.ConsultarPorRelacionamento(new object[] { Convert.ToInt32(pTipoOrigem).ToString(), pCodOrg, pCodTab, pCodProd, pAnoBem, pDtRef, codTpVeic });
+            double dExpoente = 1.0 / 12;
+            tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
+            tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
             Criticar(tabelaFinanciamento);
             return tabelaFinanciamento;
         }
@@ -170,9 +170,9 @@ namespace TELVOVIO.CalcOper.BLL
             DispatcherTabelaFinanciamento dis = new DispatcherTabelaFinanciamento();
             TabelaFinanciamento tabelaFinanciamento = new TabelaFinanciamento();
             tabelaFinanciamento = dis.ConsultarPorControle(new object[]{pCodTab, pControle});
-            double dTaxa = 1.0 / 12;
-            tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
-            tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
+            double dExpoente = 1.0 / 12;
+            tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
+            tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
             Criticar(tabelaFinanciamento);
             return tabelaFinanciamento;
         }
@@ -199,9 +199,9 @@ namespace TELVOVIO.CalcOper.BLL
             {
                 for (int i = 0; i < tabFins.Count; i++)
                 {
-                    double dTaxa = 1.0 / 12;
-                    tabFins[i].TaxaCliente.Mes = Matemati.L_Fin(tabFins[i].TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
-                    tabFins[i].TaxaJurosOrg.Mes = Matemati.L_Fin(tabFins[i].TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
+                    double dExpoente = 1.0 / 12;
+                    tabFins[i].TaxaCliente.Mes = Matemati.L_Fin(tabFins[i].TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
+                    tabFins[i].TaxaJurosOrg.Mes = Matemati.L_Fin(tabFins[i].TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
                     // Each table found gets monthly rates and passes Criticar. An empty list
                     // returns with no error raised.
                     Criticar(tabFins[i]);
@@ -255,9 +255,9 @@ namespace TELVOVIO.CalcOper.BLL
             {
                 // When several tables match, only the first one, in procedure order, is used.
                 tabelaFinanciamento = tabFins[0];
-                double dTaxa = 1.0 / 12;
-                tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
-                tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dTaxa);
+                double dExpoente = 1.0 / 12;
+                tabelaFinanciamento.TaxaCliente.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaCliente.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
+                tabelaFinanciamento.TaxaJurosOrg.Mes = Matemati.L_Fin(tabelaFinanciamento.TaxaJurosOrg.Ano, TELVOVIO.Util.Matemati.TpRetFin.Mensal, TpJrSC.Composto, TELVOVIO.Util.Matemati.TpRetFin.Mensal, dExpoente);
             }
             Criticar(tabelaFinanciamento);
             return tabelaFinanciamento;
